@@ -1,0 +1,12 @@
+namespace FM11YXConfigurator.Configuration
+{
+	/// <summary>
+	/// Where the current profile was loaded from.
+	/// </summary>
+	public enum ProfileSourceType
+	{
+		NotLoaded,
+		Device,
+		File,
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+
+using FM11YXConfigurator.Common;
+using FM11YXConfigurator.Protocol.FmEventArgs;
+using FM11YXConfigurator.Protocol.Parsing;
+
+namespace FM11YXConfigurator.Protocol.Requesting
+{
+    internal class ConnectRequest : IRequestPacket
+    {
+        public string Request
+        {
+            get
+            {
+                // Sends ":CFG_Connect:" and the end token.
+                var request = string.Format(Globalization.FormatProvider, ":CFG_Connect:{0}", Constants.RequestPacketEndToken);
+                return request;
+            }
+        }
+
+        /// <summary>
+        /// Asking for a reply packet always throws NotSupportedException.
+        /// </summary>
+        IResponsePacket IRequestPacket.ResponsePacket(string input)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace FM11YXConfigurator.Protocol.Requesting
+{
+    using System;
+    using FM11YXConfigurator.Common;
+    using FM11YXConfigurator.Protocol.FmEventArgs;
+    using FM11YXConfigurator.Protocol.Parsing;
+
+    internal class FlashMangRequest : IRequestPacket
+    {
+        public string Request
+        {
+            get
+            {
+                // Sends ".flash_man" and the end token.
+                var request = string.Format(".flash_man{0}", Constants.RequestPacketEndToken);
+                return request;
+            }
+        }
+
+        /// <summary>
+        /// Asking for a reply packet always throws NotSupportedException.
+        /// </summary>
+        IResponsePacket IRequestPacket.ResponsePacket(string input)
+        {
+            throw new NotSupportedException();
+        }
+    }
+
+}

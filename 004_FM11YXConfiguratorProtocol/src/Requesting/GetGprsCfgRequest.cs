@@ -1,0 +1,28 @@
+using System;
+using FM11YXConfigurator.Common;
+using FM11YXConfigurator.Protocol.FmEventArgs;
+using FM11YXConfigurator.Protocol.Parsing;
+
+namespace FM11YXConfigurator.Protocol.Requesting
+{
+    internal class GetGprsCfgRequest : IRequestPacket
+    {
+        public string Request
+        {
+            get
+            {
+                // Sends ".getcfg" and the end token.
+                var request = string.Format(Globalization.FormatProvider, ".getcfg{0}", Constants.RequestPacketEndToken);
+                return request;
+            }
+        }
+
+        /// <summary>
+        /// Asking for a reply packet always throws NotSupportedException.
+        /// </summary>
+        IResponsePacket IRequestPacket.ResponsePacket(string input)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}

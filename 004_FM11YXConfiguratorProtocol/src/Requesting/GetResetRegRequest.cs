@@ -1,0 +1,22 @@
+namespace FM11YXConfigurator.Protocol.Requesting
+{
+    /// <summary>
+    /// Asks the device to report its reset register.
+    /// </summary>
+    internal class GetResetRegRequest : IRequestPacket
+    {
+        #region Implementation of IRequestPacket
+
+        public string Request
+        {
+            get
+            {
+                // The command has no arguments, only the end token after the name.
+                string r = string.Format(".get_reset_reg{0}", Constants.RequestPacketEndToken);
+                return r;
+            }
+        }
+
+        #endregion
+    }
+}

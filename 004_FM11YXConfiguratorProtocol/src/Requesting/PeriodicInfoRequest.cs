@@ -1,0 +1,21 @@
+namespace FM11YXConfigurator.Protocol.Requesting
+{
+    /// <summary>
+    /// Asks the device for its periodic info block.
+    /// </summary>
+    internal class PeriodicInfoRequest : IRequestPacket
+    {
+        #region Implementation of IRequestPacket
+        public string Request
+        {
+          get
+          {
+            // No arguments; the format provider has nothing here to format.
+            string r = string.Format(Globalization.FormatProvider, ".info{0}", Constants.RequestPacketEndToken);
+            return r;
+          }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,21 @@
+namespace FM11YXConfigurator.Protocol.Requesting
+{
+    /// <summary>
+    /// Sends the id command, used as a ping.
+    /// </summary>
+    internal class PingRequest : IRequestPacket
+    {
+        #region Implementation of IRequestPacket
+        public string Request
+        {
+          get
+          {
+            // No arguments, only the end token after the name.
+            string r = string.Format(Globalization.FormatProvider, ".id{0}", Constants.RequestPacketEndToken);
+            return r;
+          }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using FM11YXConfigurator.Common;
+
+namespace FM11YXConfigurator.Protocol.Requesting
+{
+    using FM11YXConfigurator.Protocol.FmEventArgs;
+    using FM11YXConfigurator.Protocol.Parsing;
+
+
+    internal class RecordsInfoRequest : IRequestPacket
+    {
+        public string Request
+        {
+            get
+            {
+                // Sends "f:get_records_info" and the end token.
+                var request = string.Format(Globalization.FormatProvider, "f:get_records_info{0}", Constants.RequestPacketEndToken);
+                return request;
+            }
+        }
+
+        /// <summary>
+        /// Asking for a reply packet always throws NotSupportedException.
+        /// </summary>
+        IResponsePacket IRequestPacket.ResponsePacket(string input)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}

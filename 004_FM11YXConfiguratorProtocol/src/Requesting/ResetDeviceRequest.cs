@@ -1,0 +1,21 @@
+namespace FM11YXConfigurator.Protocol.Requesting
+{
+    /// <summary>
+    /// Asks the device to reset; ResetInitiatedResponse recognises its reply.
+    /// </summary>
+    internal class ResetDeviceRequest : IRequestPacket
+    {
+        #region Implementation of IRequestPacket
+
+        public string Request
+        {
+            get
+            {
+                // No arguments, only the end token after the name.
+                string r = string.Format(Globalization.FormatProvider, ".reset{0}", Constants.RequestPacketEndToken);
+                return r;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,30 @@
+namespace FM11YXConfigurator.Protocol.Requesting
+{
+    /// <summary>
+    /// Asks the device to write the current profile to flash.
+    /// </summary>
+    internal class SaveProfileRequest : IRequestPacket
+    {
+        private readonly int _profileNum;
+
+        public SaveProfileRequest(int profileNum)
+        {
+            _profileNum = profileNum;
+        }
+
+
+        #region Implementation of IRequestPacket
+        public string Request
+        {
+          get
+          {
+            // The stored profile number does not appear in the command; the same text is sent for
+            // any profile.
+            string r = string.Format(Globalization.FormatProvider, "P:Flash:{0}", Constants.RequestPacketEndToken);
+            return r;
+          }
+        }
+
+        #endregion
+    }
+}

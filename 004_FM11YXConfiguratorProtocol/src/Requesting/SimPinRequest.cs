@@ -1,0 +1,21 @@
+namespace FM11YXConfigurator.Protocol.Requesting
+{
+  /// <summary>
+  /// Asks the device for its SIM PIN status.
+  /// </summary>
+  public class SimPinRequest : IRequestPacket
+  {
+    #region Implementation of IRequestPacket
+    public string Request
+    {
+      get
+      {
+        // The colon before the end token stays even with no value.
+        string r = string.Format(":simpin_stt:{0}",  Constants.RequestPacketEndToken);
+        return r;
+      }
+    }
+
+    #endregion
+  }
+}

@@ -1,0 +1,22 @@
+namespace FM11YXConfigurator.Protocol.Requesting
+{
+  /// <summary>
+  /// Asks the device for its firmware version.
+  /// </summary>
+  internal class VersionRequest : IRequestPacket
+  {
+    #region Implementation of IRequestPacket
+
+    public string Request
+    {
+      get
+      {
+        // No arguments, only the end token after the name.
+        string r = string.Format(Globalization.FormatProvider, ".version{0}", Constants.RequestPacketEndToken);
+        return r;
+      }
+    }
+
+    #endregion
+  }
+}
