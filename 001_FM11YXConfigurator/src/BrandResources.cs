@@ -30,7 +30,7 @@ namespace FM11YXConfigurator
               catch (Exception tex)
               {
 
-                MainSpace.Logging.ILog logger = MainSpace.Logging.LogManager.GetLogger(typeof(BrandResources));
+                Jalterex.Logging.ILog logger = Jalterex.Logging.LogManager.GetLogger(typeof(BrandResources));
                 logger.Error("BrandResources.ResourceManager", tex);
 
               }

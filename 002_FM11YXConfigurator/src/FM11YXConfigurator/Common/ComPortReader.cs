@@ -1,7 +1,7 @@
 using System;
 using System.IO.Ports;
 using System.Text.RegularExpressions;
-using Teltonika.Logging;
+using Jalterex.Logging;
 
 namespace FM11YXConfigurator.Common
 {

@@ -1,7 +1,7 @@
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
-using Teltonika.IO;
+using Jalterex.IO;
 
 namespace FM11YXConfigurator.Common
 {

@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+using FM11YXConfigurator.Properties;
+using Xunit;
+
+namespace FM11YXConfigurator.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void MainFormTakesTitleAndSavedSize()
+        {
+            Settings.Default.MainFormWidth = 900;
+            Settings.Default.MainFormHeight = 650;
+            Settings.Default.MainFormWindowState = FormWindowState.Normal;
+
+            using (var form = new MainForm())
+            {
+                Assert.Same(form, MainForm.Instance);
+                Assert.Equal(string.Format(Resources.MainFormHeaderFormat, Application.ProductVersion), form.Text);
+                Assert.Equal(900, form.Width);
+                Assert.Equal(650, form.Height);
+            }
+        }
+    }
+}
