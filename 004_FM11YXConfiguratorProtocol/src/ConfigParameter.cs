@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.Xml.Serialization;
-using FM11XXConfigurator.Protocol;
 namespace FM11YXConfigurator.Protocol
 {
   /// <summary>
@@ -27,16 +26,16 @@ namespace FM11YXConfigurator.Protocol
 
     /// <summary>
     /// Splits a combined identifier. Five or more digits means Can: 12005 gives profile 1,
-    /// parameter 5. Four digits means Dout: 3005 gives profile 3, parameter 5. Below 1000 means
-    /// Main with profile 0 and the identifier as the parameter.
+    /// parameter 5. Four digits means Profile: 3005 gives profile 3, parameter 5. Below 1000 means
+    /// Global with profile 0 and the identifier as the parameter.
     /// </summary>
     public ConfigParameter(int id, string value)
-      : this(id / 10000 != 0 ? id / 10000 : id / 1000, id % 1000, value, id / 10000 != 0 ? ParameterType.Can : id / 1000 != 0 ? ParameterType.Dout :  ParameterType.Main)
+      : this(id / 10000 != 0 ? id / 10000 : id / 1000, id % 1000, value, id / 10000 != 0 ? ParameterType.Can : id / 1000 != 0 ? ParameterType.Profile :  ParameterType.Global)
     {
     }
 
     public ConfigParameter(int id, object value)
-      : this(id / 10000 != 0 ? id / 10000 : id / 1000, id % 1000, value, id / 10000 != 0 ? ParameterType.Can : id / 1000 != 0 ? ParameterType.Dout :  ParameterType.Main)
+      : this(id / 10000 != 0 ? id / 10000 : id / 1000, id % 1000, value, id / 10000 != 0 ? ParameterType.Can : id / 1000 != 0 ? ParameterType.Profile :  ParameterType.Global)
     {
     }
 

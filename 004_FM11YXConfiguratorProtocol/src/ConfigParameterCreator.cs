@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using FM11YXConfigurator.Common;
-using Teltonika.Logging;
+using Jalterex.Logging;
 
 namespace FM11YXConfigurator.Protocol
 {

@@ -57,18 +57,18 @@ namespace FM11YXConfigurator.Protocol.Parsing
         public PinState PinState
         {
             // Order matters: a success match wins over every other state, and require wins over
-            // init and warning. "NEED PIN2" also contains "NEED PIN", so it is reported as Require
+            // init and warning. "NEED PIN2" also contains "NEED PIN", so it is reported as Required
             // rather than Warning.
             get
             {
                 if (successSimpinStateRegex.Match(Response).Success)
                 {
-                    return PinState.Success;
+                    return PinState.Accepted;
                 }
 
                 if (requireSimpinStateRegex.Match(Response).Success)
                 {
-                    return PinState.Require;
+                    return PinState.Required;
                 }
 
                 if (initSimpinStateRegex.Match(Response).Success)
@@ -82,7 +82,7 @@ namespace FM11YXConfigurator.Protocol.Parsing
                 }
 
                 // Also returned when the packet was invalid, because Response is then empty.
-                return PinState.Unknown;
+                return PinState.Unknow;
             }
         }
 

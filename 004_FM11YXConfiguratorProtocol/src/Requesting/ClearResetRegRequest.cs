@@ -3,11 +3,11 @@ namespace FM11YXConfigurator.Protocol.Requesting
     /// <summary>
     /// Asks the device to clear its reset register.
     /// </summary>
-    internal class ClearResetRegRequest : IRequestPacket
+    internal class ClearResetRegRequest : RequestPacketBase
     {
         #region Implementation of IRequestPacket
 
-        public string Request
+        public override string Request
         {
             get
             {

@@ -6,7 +6,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
     /// Builds the command that asks the device for one profile; the number is appended straight
     /// after the command word.
     /// </summary>
-    internal class GetProfileRequest : IRequestPacket
+    internal class GetProfileRequest : RequestPacketBase
     {
         private readonly int _profileNum;
         
@@ -18,7 +18,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
 
         #region Implementation of IRequestPacket
 
-        public string Request
+        public override string Request
         {
             get
             {

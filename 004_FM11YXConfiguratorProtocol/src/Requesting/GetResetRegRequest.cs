@@ -3,11 +3,11 @@ namespace FM11YXConfigurator.Protocol.Requesting
     /// <summary>
     /// Asks the device to report its reset register.
     /// </summary>
-    internal class GetResetRegRequest : IRequestPacket
+    internal class GetResetRegRequest : RequestPacketBase
     {
         #region Implementation of IRequestPacket
 
-        public string Request
+        public override string Request
         {
             get
             {

@@ -3,7 +3,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
     /// <summary>
     /// Builds the login command carrying the given login string.
     /// </summary>
-    internal class LoginRequest : IRequestPacket
+    internal class LoginRequest : RequestPacketBase
     {
         private readonly string _login;
 
@@ -16,7 +16,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
 
         #region Implementation of IRequestPacket
         
-        public string Request
+        public override string Request
         {
           get
           {

@@ -3,10 +3,10 @@ namespace FM11YXConfigurator.Protocol.Requesting
     /// <summary>
     /// Asks the device for its periodic info block.
     /// </summary>
-    internal class PeriodicInfoRequest : IRequestPacket
+    internal class PeriodicInfoRequest : RequestPacketBase
     {
         #region Implementation of IRequestPacket
-        public string Request
+        public override string Request
         {
           get
           {

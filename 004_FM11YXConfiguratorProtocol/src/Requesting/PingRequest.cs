@@ -3,10 +3,10 @@ namespace FM11YXConfigurator.Protocol.Requesting
     /// <summary>
     /// Sends the id command, used as a ping.
     /// </summary>
-    internal class PingRequest : IRequestPacket
+    internal class PingRequest : RequestPacketBase
     {
         #region Implementation of IRequestPacket
-        public string Request
+        public override string Request
         {
           get
           {

@@ -3,11 +3,11 @@ namespace FM11YXConfigurator.Protocol.Requesting
     /// <summary>
     /// Asks the device to reset; ResetInitiatedResponse recognises its reply.
     /// </summary>
-    internal class ResetDeviceRequest : IRequestPacket
+    internal class ResetDeviceRequest : RequestPacketBase
     {
         #region Implementation of IRequestPacket
 
-        public string Request
+        public override string Request
         {
             get
             {

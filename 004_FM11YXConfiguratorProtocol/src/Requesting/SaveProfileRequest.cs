@@ -3,7 +3,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
     /// <summary>
     /// Asks the device to write the current profile to flash.
     /// </summary>
-    internal class SaveProfileRequest : IRequestPacket
+    internal class SaveProfileRequest : RequestPacketBase
     {
         private readonly int _profileNum;
 
@@ -14,7 +14,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
 
 
         #region Implementation of IRequestPacket
-        public string Request
+        public override string Request
         {
           get
           {

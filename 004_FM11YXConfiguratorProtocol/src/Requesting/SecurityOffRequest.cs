@@ -3,11 +3,11 @@ namespace FM11YXConfigurator.Protocol.Requesting
     /// <summary>
     /// Sends the command that turns security off; it takes no argument.
     /// </summary>
-    internal class SecurityOffRequest : IRequestPacket
+    internal class SecurityOffRequest : RequestPacketBase
     {
         #region Implementation of IRequestPacket
         
-        public string Request
+        public override string Request
         {
           get
           {

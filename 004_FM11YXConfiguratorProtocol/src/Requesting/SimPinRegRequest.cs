@@ -3,7 +3,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
   /// <summary>
   /// Sends the SIM PIN to the device.
   /// </summary>
-  public class SimPinRegRequest : IRequestPacket
+  internal class SimPinRegRequest : RequestPacketBase
   {
     private readonly string _pin;
     public string Pin
@@ -17,7 +17,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
     }
 
     #region Implementation of IRequestPacket
-    public string Request
+    public override string Request
     {
       get
       {

@@ -3,10 +3,10 @@ namespace FM11YXConfigurator.Protocol.Requesting
   /// <summary>
   /// Asks the device for its SIM PIN status.
   /// </summary>
-  public class SimPinRequest : IRequestPacket
+  internal class SimPinRequest : RequestPacketBase
   {
     #region Implementation of IRequestPacket
-    public string Request
+    public override string Request
     {
       get
       {

@@ -3,10 +3,10 @@ namespace FM11YXConfigurator.Protocol.Requesting
   /// <summary>
   /// Switches the device into UART boot mode.
   /// </summary>
-  internal class UartBootModeSetRequest : IRequestPacket
+  internal class UartBootModeSetRequest : RequestPacketBase
   {
     #region Implementation of IRequestPacket
-    public string Request
+    public override string Request
     {
       get
       {

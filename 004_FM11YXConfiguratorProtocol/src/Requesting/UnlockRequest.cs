@@ -3,7 +3,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
   /// <summary>
   /// Builds the unlock command carrying the given key.
   /// </summary>
-  internal class UnlockRequest : IRequestPacket
+  internal class UnlockRequest : RequestPacketBase
   {
     private readonly string _key;
 
@@ -15,7 +15,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
     }
     
     #region Implementation of IRequestPacket
-    public string Request
+    public override string Request
     {
       get
       {

@@ -3,11 +3,11 @@ namespace FM11YXConfigurator.Protocol.Requesting
   /// <summary>
   /// Asks the device for its firmware version.
   /// </summary>
-  internal class VersionRequest : IRequestPacket
+  internal class VersionRequest : RequestPacketBase
   {
     #region Implementation of IRequestPacket
 
-    public string Request
+    public override string Request
     {
       get
       {

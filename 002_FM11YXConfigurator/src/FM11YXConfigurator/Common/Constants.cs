@@ -21,6 +21,11 @@ namespace FM11YXConfigurator.Common
         public const Int32 EventNumCount = 10;
         public const Int32 ProfileIButtonCount = 50;
         public const String DefaultProfileFilename = "default.xml";
+        /// <summary>
+        /// Every packet on the serial line ends with a line end, requests and responses alike.
+        /// </summary>
+        public const String RequestPacketEndToken = "\r\n";
+        public const String ResponsePacketEndToken = "\r\n";
 
         public static String DefaultProfilePath
         {

@@ -1,4 +1,4 @@
-namespace FM11XXConfigurator.Protocol
+namespace FM11YXConfigurator.Protocol
 {
     /// <summary>
     /// Kind of parameter; Unknown is 0 so a default value means unset.

@@ -1,0 +1,9 @@
+namespace FM11YXConfigurator.Protocol
+{
+    /// <summary>
+    /// Marks whatever crosses the serial line, requests and responses alike.
+    /// </summary>
+    interface IPacket
+    {
+    }
+}
