@@ -61,14 +61,14 @@ namespace FM11YXConfigurator.Configuration
 
 				var status = (IOStatus)Enum.ToObject(typeof(IOStatus), cnfioRow["Enable"]);
 
-				// Avl costs the element's full Size, Off costs nothing, and any other status costs
+				// Enabled costs the element's full Size, Disabled costs nothing, and any other status costs
 				// one byte.
 				switch (status)
 				{
-					case IOStatus.Avl:
+					case IOStatus.Enabled:
 						beavail += io.Size;
 						break;
-					case IOStatus.Off:
+					case IOStatus.Disabled:
 						continue;
 					default:
 						beavail++;
@@ -76,8 +76,8 @@ namespace FM11YXConfigurator.Configuration
 				}
 			}
 
-			// The record holds 84 bytes. For example, two Avl inputs of size 4 plus three inputs
-			// in another non-Off state use 11 bytes, which leaves 73. A negative result means the
+			// The record holds 84 bytes. For example, two Enabled inputs of size 4 plus three inputs
+			// in another non-Disabled state use 11 bytes, which leaves 73. A negative result means the
 			// record is over budget.
 			return 84 - beavail;
 		}

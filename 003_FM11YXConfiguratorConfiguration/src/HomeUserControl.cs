@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
-using FM11YXConfigurator.Configuration.DataModel;
 using FM11YXConfigurator.Configuration.Properties;
 using Timer = System.Timers.Timer;
 

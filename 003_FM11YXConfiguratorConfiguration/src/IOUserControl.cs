@@ -21,23 +21,23 @@ namespace FM11YXConfigurator.Configuration
 
         private static readonly KeyValuePair<string, byte>[] IOPropertyPriority = new[] 
             {
-                new KeyValuePair<string, byte>(Resources.Priority_Low, (byte)IOPriority.Low),
-                new KeyValuePair<string, byte>(Resources.Priority_High, (byte)IOPriority.High),
-                new KeyValuePair<string, byte>(Resources.Priority_Panic, (byte)IOPriority.Panic)
+                new KeyValuePair<string, byte>(Resources.Priority_Low, (byte)IO.Low),
+                new KeyValuePair<string, byte>(Resources.Priority_High, (byte)IO.High),
+                new KeyValuePair<string, byte>(Resources.Priority_Panic, (byte)IO.Panic)
             };
 
         private readonly KeyValuePair<string, byte>[] _ioPropertyStatus = new[] 
         {
-            new KeyValuePair<string, byte>(Resources.Disable, (byte)IOStatus.off),
-            new KeyValuePair<string, byte>(Resources.Enabled, (byte)IOStatus.on)
+            new KeyValuePair<string, byte>(Resources.Disable, (byte)IOStatus.Disabled),
+            new KeyValuePair<string, byte>(Resources.Enabled, (byte)IOStatus.Enabled)
         };
 
         private static readonly KeyValuePair<string, byte>[] IOPropertyEvents = new[] 
         {
-            new KeyValuePair<string, byte>(Resources.EventOnExit, (byte)IOEventGenerating.OnExit),
-            new KeyValuePair<string, byte>(Resources.EventOnEntrance, (byte)IOEventGenerating.OnEntrance),
-            new KeyValuePair<string, byte>(Resources.EventOnBoth, (byte)IOEventGenerating.OnBoth),
-            new KeyValuePair<string, byte>(Resources.Monitoring, (byte)IOEventGenerating.MonitoringOnly),
+            new KeyValuePair<string, byte>(Resources.EventOnExit, (byte)IOEventGenerating.EventOnExit),
+            new KeyValuePair<string, byte>(Resources.EventOnEntrance, (byte)IOEventGenerating.EventOnEntrance),
+            new KeyValuePair<string, byte>(Resources.EventOnBoth, (byte)IOEventGenerating.EventOnBoth),
+            new KeyValuePair<string, byte>(Resources.Monitoring, (byte)IOEventGenerating.Monitoring),
             new KeyValuePair<string, byte>(Resources.Hysteresis, (byte)IOEventGenerating.Hysteresis), 
             new KeyValuePair<string, byte>(Resources.OnChange, (byte)IOEventGenerating.OnChange)
         };
@@ -139,7 +139,7 @@ namespace FM11YXConfigurator.Configuration
                 var num = Convert.ToByte(e.Value);
                 // Any stored value of 1 or more is shown as on. For example, 1 and 2 both map to
                 // on and 0 maps to off.
-                e.Value = num >= 1 ? IOStatus.on : IOStatus.off;
+                e.Value = num >= 1 ? IOStatus.Enabled : IOStatus.Disabled;
             };
 
             priorityComboBox.DataBindings.Add("SelectedValue", _bindingSource, "Priority");
@@ -235,10 +235,10 @@ namespace FM11YXConfigurator.Configuration
                 var enabled = (IOStatus)Enum.ToObject(typeof(IOStatus), dataRow["Enable"]);
                 switch (enabled)
                 {
-                    case IOStatus.off:
+                    case IOStatus.Disabled:
                         propertyInputComboBox.Items.Add(string.Format("{0} : {1}", item.Id, item.Type));
                         break;
-                    case IOStatus.on:
+                    case IOStatus.Enabled:
                         propertyInputComboBox.Items.Add(string.Format("{0} : ({1}) {2}", item.Id, Resources.Enabled, item.Type));
                         break;
                 }
@@ -286,12 +286,12 @@ namespace FM11YXConfigurator.Configuration
 
             switch ((IOStatus)Enum.ToObject(typeof(IOStatus), propertyInputEnableComboBox.SelectedValue))
             {
-                case IOStatus.off:
+                case IOStatus.Disabled:
                     // Only the text of the current entry is rebuilt, so the "(Enabled)" marker
                     // follows the enable box without rebuilding the whole list.
                     propertyInputComboBox.Items[index] = string.Format("{0} : {1}", _ioElementCollection[index].Id, _ioElementCollection[index].Type);
                     break;
-                case IOStatus.on:
+                case IOStatus.Enabled:
                     propertyInputComboBox.Items[index] = string.Format("{0} : ({2}) {1}", _ioElementCollection[index].Id, _ioElementCollection[index].Type, Resources.Enabled);
                     break;
                 default:
@@ -331,7 +331,7 @@ namespace FM11YXConfigurator.Configuration
             if (generateEventComboBox.SelectedValue == null) 
                 return;
             var op = Convert.ToInt16(generateEventComboBox.SelectedValue);
-            var op2 = Convert.ToInt16(IOEventGenerating.MonitoringOnly);
+            var op2 = Convert.ToInt16(IOEventGenerating.Monitoring);
             // Index 0 of the enable box is Disable. SMS events stay off for a disabled input and
             // for MonitoringOnly mode.
             smsEventUserControl1.Enabled = (op != op2) && propertyInputEnableComboBox.SelectedIndex != 0;
@@ -353,7 +353,7 @@ namespace FM11YXConfigurator.Configuration
             var operandsEnabled = (priority >= 4 && priority <= 7);
             // The error is set only for OnBoth combined with a priority in that range. Every other
             // combination clears any earlier operand error.
-            if (op == (int)IOEventGenerating.OnBoth)
+            if (op == (int)IOEventGenerating.EventOnBoth)
             {
                 if(operandsEnabled)
                 {

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Forms;
 using Jalterex.Logging;
-using Jalterex.Logging.Entries;
 #endregion
 
 namespace FM11YXConfigurator.Configuration

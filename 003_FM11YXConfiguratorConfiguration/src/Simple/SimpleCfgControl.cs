@@ -9,8 +9,7 @@ namespace FM11YXConfigurator.Configuration.Simple
 	using System.Windows.Forms;
 	using System.Globalization;
     using System.ComponentModel;
-	using Teltonika.Logging;
-	using FM11YXConfigurator.Configuration.Managers;
+	using Jalterex.Logging;
 
     #endregion
     

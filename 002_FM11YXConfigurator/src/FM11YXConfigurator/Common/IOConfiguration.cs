@@ -71,4 +71,26 @@ namespace FM11YXConfigurator.Common
 
         Enabled = 1
     }
+
+    /// <summary>
+    /// Kind and width of an I/O element; combined, the width bits give its size in bytes in a
+    /// record, so the kind bits are zero.
+    /// </summary>
+    [System.Flags]
+    public enum IOType : byte
+    {
+        Reserved = 0,
+
+        DigitalInput = 0,
+
+        AnalogInput = 0,
+
+        Rom = 0,
+
+        Binary = 1,
+
+        Bit32 = 4,
+
+        Bit64 = 8
+    }
 }
