@@ -2,6 +2,9 @@ using System.Windows.Forms;
 using FM11YXConfigurator.Properties;
 using Xunit;
 
+// Windows Forms controls and the page manager are shared: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace FM11YXConfigurator.Tests
 {
     public class StartTests

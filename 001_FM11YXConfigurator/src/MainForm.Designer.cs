@@ -29,18 +29,109 @@ namespace FM11YXConfigurator
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
+            this.mainToolStrip = new System.Windows.Forms.ToolStrip();
+            this.loadDefaultToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.loadFileToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.saveFileToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.profileInfoPanel = new FM11YXConfigurator.Configuration.ProfileInfoPanelUserControl();
+            this.pagesSplitContainer = new System.Windows.Forms.SplitContainer();
+            this.pagesTreeView = new System.Windows.Forms.TreeView();
+            this.mainStatusStrip = new System.Windows.Forms.StatusStrip();
+            this.statusToolStripStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
+            this.mainToolStrip.SuspendLayout();
+            this.pagesSplitContainer.Panel1.SuspendLayout();
+            this.pagesSplitContainer.SuspendLayout();
+            this.mainStatusStrip.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // mainToolStrip
+            // 
+            this.mainToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.loadDefaultToolStripButton,
+            this.loadFileToolStripButton,
+            this.saveFileToolStripButton});
+            this.mainToolStrip.Name = "mainToolStrip";
+            // 
+            // loadDefaultToolStripButton
+            // 
+            resources.ApplyResources(this.loadDefaultToolStripButton, "loadDefaultToolStripButton");
+            this.loadDefaultToolStripButton.Name = "loadDefaultToolStripButton";
+            this.loadDefaultToolStripButton.Click += new System.EventHandler(this.loadDefaultToolStripButton_Click);
+            // 
+            // loadFileToolStripButton
+            // 
+            resources.ApplyResources(this.loadFileToolStripButton, "loadFileToolStripButton");
+            this.loadFileToolStripButton.Name = "loadFileToolStripButton";
+            this.loadFileToolStripButton.Click += new System.EventHandler(this.loadFileToolStripButton_Click);
+            // 
+            // saveFileToolStripButton
+            // 
+            resources.ApplyResources(this.saveFileToolStripButton, "saveFileToolStripButton");
+            this.saveFileToolStripButton.Name = "saveFileToolStripButton";
+            this.saveFileToolStripButton.Click += new System.EventHandler(this.saveFileToolStripButton_Click);
+            // 
+            // profileInfoPanel
+            // 
+            this.profileInfoPanel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.profileInfoPanel.Name = "profileInfoPanel";
+            this.profileInfoPanel.Height = 28;
+            // 
+            // pagesSplitContainer
+            // 
+            this.pagesSplitContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pagesSplitContainer.Name = "pagesSplitContainer";
+            this.pagesSplitContainer.Panel1.Controls.Add(this.pagesTreeView);
+            this.pagesSplitContainer.Panel1Collapsed = true;
+            this.pagesSplitContainer.SplitterDistance = 200;
+            // 
+            // pagesTreeView
+            // 
+            this.pagesTreeView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pagesTreeView.HideSelection = false;
+            this.pagesTreeView.Name = "pagesTreeView";
+            this.pagesTreeView.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.pagesTreeView_AfterSelect);
+            // 
+            // mainStatusStrip
+            // 
+            this.mainStatusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.statusToolStripStatusLabel});
+            this.mainStatusStrip.Name = "mainStatusStrip";
+            // 
+            // statusToolStripStatusLabel
+            // 
+            this.statusToolStripStatusLabel.Name = "statusToolStripStatusLabel";
             // 
             // MainForm
             // 
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.pagesSplitContainer);
+            this.Controls.Add(this.profileInfoPanel);
+            this.Controls.Add(this.mainToolStrip);
+            this.Controls.Add(this.mainStatusStrip);
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
+            this.mainToolStrip.ResumeLayout(false);
+            this.mainToolStrip.PerformLayout();
+            this.pagesSplitContainer.Panel1.ResumeLayout(false);
+            this.pagesSplitContainer.ResumeLayout(false);
+            this.mainStatusStrip.ResumeLayout(false);
+            this.mainStatusStrip.PerformLayout();
             this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         #endregion
+
+        private System.Windows.Forms.ToolStrip mainToolStrip;
+        private System.Windows.Forms.ToolStripButton loadDefaultToolStripButton;
+        private System.Windows.Forms.ToolStripButton loadFileToolStripButton;
+        private System.Windows.Forms.ToolStripButton saveFileToolStripButton;
+        private FM11YXConfigurator.Configuration.ProfileInfoPanelUserControl profileInfoPanel;
+        private System.Windows.Forms.SplitContainer pagesSplitContainer;
+        private System.Windows.Forms.TreeView pagesTreeView;
+        private System.Windows.Forms.StatusStrip mainStatusStrip;
+        private System.Windows.Forms.ToolStripStatusLabel statusToolStripStatusLabel;
     }
 }

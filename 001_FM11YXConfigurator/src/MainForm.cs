@@ -1,14 +1,30 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.IO.Compression;
 using System.Windows.Forms;
+using FM11YXConfigurator.Common;
+using FM11YXConfigurator.Configuration;
+using FM11YXConfigurator.Configuration.Simple;
 using FM11YXConfigurator.Properties;
+using FM11YXConfigurator.Protocol;
+using FM11YXConfigurator.Services;
+using Constants = FM11YXConfigurator.Common.Constants;
+using Settings = FM11YXConfigurator.Properties.Settings;
 
 namespace FM11YXConfigurator
 {
     /// <summary>
-    /// The program's main window; its size, place and state are kept in the user settings.
+    /// The program's main window: the simple page first, the page tree after Advanced, the
+    /// profile info on top and the status bar below; its size, place and state are kept in the
+    /// user settings.
     /// </summary>
     public partial class MainForm : Form
     {
+        private readonly SimpleCfgControl _simpleCfgControl = new SimpleCfgControl { Dock = DockStyle.Fill };
+        private Profile _profile;
+
         public static MainForm Instance { get; private set; }
 
         public MainForm()
@@ -25,6 +41,210 @@ namespace FM11YXConfigurator
             Height = Settings.Default.MainFormHeight;
             Location = Settings.Default.MainFormLocation;
             WindowState = Settings.Default.MainFormWindowState;
+
+            _simpleCfgControl.ShowAdvanced += (s, e) => ShowAdvanced();
+            foreach (var description in ConfigControlManager.SupportedControls)
+            {
+                if (description.Parent == null)
+                    pagesTreeView.Nodes.Add(CreateNode(description));
+            }
+            ShowPage(_simpleCfgControl);
+            ConfigControlManager.Instance.SetHardwareRevision(HardwareRevision.Default);
+            LoadDefaultProfile();
+        }
+
+        /// <summary>
+        /// The profile the pages show and edit.
+        /// </summary>
+        internal Profile Profile
+        {
+            get { return _profile; }
+        }
+
+        internal void ShowStatus(string message, MessageStatus status)
+        {
+            statusToolStripStatusLabel.Text = message;
+            statusToolStripStatusLabel.ForeColor = status == MessageStatus.Fail ? Color.Red
+                : status == MessageStatus.Warning ? Color.DarkOrange
+                : status == MessageStatus.Success ? Color.DarkGreen : SystemColors.ControlText;
+        }
+
+        internal void LoadDefaultProfile()
+        {
+            var profile = new Profile();
+            try
+            {
+                profile.ReadXml(Constants.DefaultProfilePath);
+            }
+            catch (Exception ex)
+            {
+                ShowStatus(string.Format(Resources.CouldNotReadDefaultProfile_Format, ex.Message), MessageStatus.Fail);
+                return;
+            }
+            SetProfile(profile, ProfileSourceType.NotLoaded);
+            ShowStatus(Resources.ParametersLoadedDefault, MessageStatus.Success);
+        }
+
+        /// <summary>
+        /// Writes the profile, with the pages' pending edits, to a configuration file.
+        /// </summary>
+        internal void SaveConfiguration(string fileName)
+        {
+            ConfigControlManager.Instance.CommitData();
+            var parameters = new ConfigParameterCreator(_profile).CreateConfigParameters();
+            using (var stream = File.Create(fileName))
+            using (var writer = new ConfigurationWriter(stream, CurrentDevice(), parameters))
+            {
+                writer.WriteHeader();
+                writer.WriteStart();
+                writer.WriteGlobals();
+                writer.WriteProfile();
+                writer.WriteEnd();
+            }
+        }
+
+        /// <summary>
+        /// Reads a configuration file over the default profile and shows it; a file that is not a
+        /// configuration, or one made for another device, is reported in the status bar and
+        /// changes nothing.
+        /// </summary>
+        internal bool LoadConfiguration(string fileName)
+        {
+            IDictionary<string, string> values;
+            IList<ConfigParameter> parameters;
+            try
+            {
+                using (var stream = new GZipStream(File.OpenRead(fileName), CompressionMode.Decompress))
+                using (var reader = new ConfigurationReader(new StreamReader(stream)))
+                {
+                    reader.ReadToEnd();
+                    values = reader.Values;
+                    parameters = reader.GetParameters();
+                }
+            }
+            catch (InvalidDataException)
+            {
+                return Fail(Resources.FileNotRecognized);
+            }
+            if (!values.ContainsKey("CONFIGURATORVERSION"))
+                return Fail(Resources.FileNotRecognized);
+            if (parameters.Count == 0)
+                return Fail(Resources.FileValidButNoData);
+
+            var device = CurrentDevice();
+            string moduleType, firmwareVersion;
+            if (!string.IsNullOrEmpty(device.ModuleType) && values.TryGetValue("MODULETYPE", out moduleType) && moduleType != device.ModuleType)
+                return Fail(string.Format(Resources.ConfigurationFileModuleTypeRestriction_Format, moduleType, device.ModuleType));
+            if (!string.IsNullOrEmpty(device.FirmwareVersion) && values.TryGetValue("FIRMWAREVERSION", out firmwareVersion) && firmwareVersion != device.FirmwareVersion)
+                return Fail(string.Format(Resources.ConfigurationFileVersionRestrictions_Format, firmwareVersion, device.FirmwareVersion));
+
+            var profile = new Profile();
+            try
+            {
+                profile.ReadXml(Constants.DefaultProfilePath);
+                new ConfigParameterCreator(profile).ApplyConfigParameters(parameters);
+            }
+            catch (Exception ex)
+            {
+                return Fail(Resources.InvalidConfiguration + " " + ex.Message);
+            }
+            SetProfile(profile, ProfileSourceType.File);
+            ShowStatus(Resources.ProfileLoaded, MessageStatus.Success);
+            return true;
+        }
+
+        private bool Fail(string message)
+        {
+            ShowStatus(message, MessageStatus.Fail);
+            return false;
+        }
+
+        private void SetProfile(Profile profile, ProfileSourceType source)
+        {
+            _profile = profile;
+            ConfigControlManager.Instance.SetProfile(profile);
+            profileInfoPanel.Profile = profile;
+            profileInfoPanel.Source = source;
+        }
+
+        /// <summary>
+        /// The device a saved file is for: the one shown in the info panel.
+        /// </summary>
+        private Device CurrentDevice()
+        {
+            return new Device(profileInfoPanel.IMEI, profileInfoPanel.HardwareVersion, profileInfoPanel.Version);
+        }
+
+        private static TreeNode CreateNode(ConfigControlDescription description)
+        {
+            var node = new TreeNode(description.FriendlyName) { Tag = description };
+            foreach (var child in description.Children)
+                node.Nodes.Add(CreateNode(child));
+            return node;
+        }
+
+        private void ShowAdvanced()
+        {
+            pagesSplitContainer.Panel1Collapsed = false;
+            pagesTreeView.ExpandAll();
+            pagesTreeView.SelectedNode = pagesTreeView.Nodes[0];
+        }
+
+        private void ShowPage(Control page)
+        {
+            if (page == null || pagesSplitContainer.Panel2.Controls.Contains(page))
+                return;
+            pagesSplitContainer.Panel2.Controls.Clear();
+            page.Dock = DockStyle.Fill;
+            pagesSplitContainer.Panel2.Controls.Add(page);
+        }
+
+        private void pagesTreeView_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            // A parent entry has no page of its own and shows its first child's.
+            var description = (ConfigControlDescription)e.Node.Tag;
+            if (description.Children.Count > 0)
+                description = description.Children[0];
+            ShowPage(ConfigControlManager.Instance[description.ControlType]);
+        }
+
+        private void loadDefaultToolStripButton_Click(object sender, EventArgs e)
+        {
+            LoadDefaultProfile();
+        }
+
+        private void loadFileToolStripButton_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new OpenFileDialog { Title = Resources.LoadProfileFromFileTitle, Filter = Resources.ProfileFileFilter })
+            {
+                if (!string.IsNullOrEmpty(Settings.Default.LoadFilePath))
+                    dialog.InitialDirectory = Path.GetDirectoryName(Settings.Default.LoadFilePath);
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                    return;
+                Settings.Default.LoadFilePath = dialog.FileName;
+                LoadConfiguration(dialog.FileName);
+            }
+        }
+
+        private void saveFileToolStripButton_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new SaveFileDialog { Title = Resources.SaveProfileToFileTitle, Filter = Resources.ProfileFileFilter })
+            {
+                if (!string.IsNullOrEmpty(Settings.Default.SaveFilePath))
+                    dialog.InitialDirectory = Path.GetDirectoryName(Settings.Default.SaveFilePath);
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                    return;
+                Settings.Default.SaveFilePath = dialog.FileName;
+                try
+                {
+                    SaveConfiguration(dialog.FileName);
+                    ShowStatus(Resources.ProfileSaved, MessageStatus.Success);
+                }
+                catch (Exception ex)
+                {
+                    ShowStatus(Resources.ProfileNotSavedToFile + " " + ex.Message, MessageStatus.Fail);
+                }
+            }
         }
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)

@@ -11,7 +11,6 @@ namespace FM11YXConfigurator.Configuration
     /// </summary>
     public class DamUserControl : ConfigurationPanelUserControl, IConfigurationControl
     {
-        protected GroupBox mainGroupBox;
         private readonly VechicleStopUserControl _stopControl = new VechicleStopUserControl { Dock = DockStyle.Top };
         private readonly VechicleMovUserControl _movingControl = new VechicleMovUserControl { Dock = DockStyle.Top };
         private BindingSource _onStopBindingSource;
@@ -24,9 +23,7 @@ namespace FM11YXConfigurator.Configuration
             onStopWeekTimeButton.Click += (s, e) => EditWeekTime(_onStopBindingSource, Resources.OnStopSmsWeekTimeSettings);
             onMovingWeekTimeButton.Click += (s, e) => EditWeekTime(_onMovingBindingSource, Resources.OnMovingSmsWeekTimeSettings);
 
-            mainGroupBox = new GroupBox { Dock = DockStyle.Fill, Name = "mainGroupBox" };
             mainGroupBox.Controls.AddRange(new Control[] { onMovingWeekTimeButton, _movingControl, onStopWeekTimeButton, _stopControl });
-            Controls.Add(mainGroupBox);
         }
 
         protected int OnStopBindingSourcePosition { get; set; }

@@ -139,7 +139,7 @@ namespace FM11YXConfigurator.Configuration
                 var num = Convert.ToByte(e.Value);
                 // Any stored value of 1 or more is shown as on. For example, 1 and 2 both map to
                 // on and 0 maps to off.
-                e.Value = num >= 1 ? IOStatus.Enabled : IOStatus.Disabled;
+                e.Value = (byte)(num >= 1 ? IOStatus.Enabled : IOStatus.Disabled);
             };
 
             priorityComboBox.DataBindings.Add("SelectedValue", _bindingSource, "Priority");
@@ -174,6 +174,7 @@ namespace FM11YXConfigurator.Configuration
 
         private void GetIoSection(HardwareRevision hardwareRevision)
         {
+            BytesAvailable.HardwareRevision = hardwareRevision;
             var ioSection = ConfigurationManager.GetSection(hardwareRevision.IoSectionName) as IOSection;
             
             // The configuration section is used only when it lists exactly 29 IOs, one per IOId 0

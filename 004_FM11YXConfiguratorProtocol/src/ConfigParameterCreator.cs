@@ -655,6 +655,84 @@ namespace FM11YXConfigurator.Protocol
         }
 
         /// <summary>
+        /// Writes parameters, as CreateConfigParameters makes them, back into the profile: the
+        /// joined event numbers and operator lists are split over their rows, week times turned
+        /// from hex back into decimal lists, iButton ids reversed back, SMS events (ids 100 to 139)
+        /// split over the columns they were joined from. An id without a mapping is logged and
+        /// skipped; a value that does not fit its column throws.
+        /// </summary>
+        public void ApplyConfigParameters(IEnumerable<ConfigParameter> parameters)
+        {
+            foreach (var parameter in parameters)
+            {
+                if (parameter.Profile == 0 && parameter.Id >= 100 && parameter.Id < 100 + _profile.SmsEvent.Rows.Count)
+                {
+                    var row = _profile.SmsEvent.Rows[parameter.Id - 100];
+                    var values = parameter.Value.Split(new[] { ',' }, 3);
+                    for (int i = 0; i < values.Length; i++)
+                    {
+                        var column = GpsTcpParameterMapping.ParameterIdsMap[(GpsTcpParameterId)(11001 + i)].Column;
+                        row[column] = ToColumnValue(row.Table.Columns[column], values[i]);
+                    }
+                    continue;
+                }
+
+                ParameterInfo info;
+                var parameterId = (GpsTcpParameterId)parameter.ConfigurationId;
+                if (!GpsTcpParameterMapping.ParameterIdsMap.TryGetValue(parameterId, out info))
+                {
+                    _log.WarnFormat("Skipping configuration parameter {0}: no mapping", parameter.ConfigurationId);
+                    continue;
+                }
+
+                var table = _profile.Tables[info.Table];
+                switch (parameterId)
+                {
+                    case GpsTcpParameterId.EventNum:
+                        SetRows(table, 0, info.Column, parameter.Value.Split(','));
+                        break;
+                    case GpsTcpParameterId.GSM_Operator_Code:
+                        var codes = parameter.Value.Split(',');
+                        _profile.HomeOperator.Rows[0][_profile.HomeOperator.HomeOperatorColumn] = codes[0];
+                        SetRows(table, 1, info.Column, codes);
+                        break;
+                    default:
+                        var value = parameter.Value;
+                        if (info.Column.EndsWith("WeekTime", StringComparison.Ordinal))
+                            value = GetSmsWeekTimeString(value);
+                        else if (info.Table == "IButtonList")
+                            value = HexConverter.ReverseString(value, 2);
+                        table.Rows[info.RowIndex][info.Column] = ToColumnValue(table.Columns[info.Column], value);
+                        break;
+                }
+            }
+        }
+
+        private static void SetRows(System.Data.DataTable table, int firstValue, string column, string[] values)
+        {
+            for (int i = firstValue; i < values.Length && i - firstValue < table.Rows.Count; i++)
+                table.Rows[i - firstValue][column] = values[i];
+        }
+
+        private static object ToColumnValue(System.Data.DataColumn column, string value)
+        {
+            if (column.DataType == typeof(bool))
+                return value == "1" || value.Equals(bool.TrueString, StringComparison.OrdinalIgnoreCase);
+            return Convert.ChangeType(value, column.DataType, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// The inverse of GetSmsWeekTimeTcpString: "01FF10" gives "1,255,16".
+        /// </summary>
+        private static string GetSmsWeekTimeString(string tcpWeekTime)
+        {
+            var values = new List<string>();
+            for (int i = 0; i + 1 < tcpWeekTime.Length; i += 2)
+                values.Add(Convert.ToByte(tcpWeekTime.Substring(i, 2), 16).ToString(System.Globalization.CultureInfo.InvariantCulture));
+            return string.Join(",", values);
+        }
+
+        /// <summary>
         /// Reads the cell named by the parameter's mapping entry: table, row index and column.
         /// </summary>
         private object GetValue(ParameterInfo parameterInfo)
