@@ -33,6 +33,10 @@ namespace FM11YXConfigurator
             this.loadDefaultToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.loadFileToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.saveFileToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.deviceToolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
+            this.portToolStripComboBox = new System.Windows.Forms.ToolStripComboBox();
+            this.connectToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.resetToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.profileInfoPanel = new FM11YXConfigurator.Configuration.ProfileInfoPanelUserControl();
             this.pagesSplitContainer = new System.Windows.Forms.SplitContainer();
             this.pagesTreeView = new System.Windows.Forms.TreeView();
@@ -49,7 +53,11 @@ namespace FM11YXConfigurator
             this.mainToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.loadDefaultToolStripButton,
             this.loadFileToolStripButton,
-            this.saveFileToolStripButton});
+            this.saveFileToolStripButton,
+            this.deviceToolStripSeparator,
+            this.portToolStripComboBox,
+            this.connectToolStripButton,
+            this.resetToolStripButton});
             this.mainToolStrip.Name = "mainToolStrip";
             // 
             // loadDefaultToolStripButton
@@ -69,6 +77,24 @@ namespace FM11YXConfigurator
             resources.ApplyResources(this.saveFileToolStripButton, "saveFileToolStripButton");
             this.saveFileToolStripButton.Name = "saveFileToolStripButton";
             this.saveFileToolStripButton.Click += new System.EventHandler(this.saveFileToolStripButton_Click);
+            // 
+            // portToolStripComboBox
+            // 
+            resources.ApplyResources(this.portToolStripComboBox, "portToolStripComboBox");
+            this.portToolStripComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.portToolStripComboBox.Name = "portToolStripComboBox";
+            this.portToolStripComboBox.DropDown += new System.EventHandler(this.portToolStripComboBox_DropDown);
+            // 
+            // connectToolStripButton
+            // 
+            this.connectToolStripButton.Name = "connectToolStripButton";
+            this.connectToolStripButton.Click += new System.EventHandler(this.connectToolStripButton_Click);
+            // 
+            // resetToolStripButton
+            // 
+            resources.ApplyResources(this.resetToolStripButton, "resetToolStripButton");
+            this.resetToolStripButton.Name = "resetToolStripButton";
+            this.resetToolStripButton.Click += new System.EventHandler(this.resetToolStripButton_Click);
             // 
             // profileInfoPanel
             // 
@@ -128,6 +154,10 @@ namespace FM11YXConfigurator
         private System.Windows.Forms.ToolStripButton loadDefaultToolStripButton;
         private System.Windows.Forms.ToolStripButton loadFileToolStripButton;
         private System.Windows.Forms.ToolStripButton saveFileToolStripButton;
+        private System.Windows.Forms.ToolStripSeparator deviceToolStripSeparator;
+        private System.Windows.Forms.ToolStripComboBox portToolStripComboBox;
+        private System.Windows.Forms.ToolStripButton connectToolStripButton;
+        private System.Windows.Forms.ToolStripButton resetToolStripButton;
         private FM11YXConfigurator.Configuration.ProfileInfoPanelUserControl profileInfoPanel;
         private System.Windows.Forms.SplitContainer pagesSplitContainer;
         private System.Windows.Forms.TreeView pagesTreeView;

@@ -3,12 +3,15 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using FM11YXConfigurator.Common;
 using FM11YXConfigurator.Configuration;
 using FM11YXConfigurator.Configuration.Simple;
 using FM11YXConfigurator.Properties;
 using FM11YXConfigurator.Protocol;
+using FM11YXConfigurator.Protocol.FmEventArgs;
 using FM11YXConfigurator.Services;
 using Constants = FM11YXConfigurator.Common.Constants;
 using Settings = FM11YXConfigurator.Properties.Settings;
@@ -22,8 +25,12 @@ namespace FM11YXConfigurator
     /// </summary>
     public partial class MainForm : Form
     {
+        private const int ResetTimeout = 15000;
+
         private readonly SimpleCfgControl _simpleCfgControl = new SimpleCfgControl { Dock = DockStyle.Fill };
+        private readonly GpsSerialPort _port = GpsSerialPort.Instance;
         private Profile _profile;
+        private bool _busy;
 
         public static MainForm Instance { get; private set; }
 
@@ -51,6 +58,9 @@ namespace FM11YXConfigurator
             ShowPage(_simpleCfgControl);
             ConfigControlManager.Instance.SetHardwareRevision(HardwareRevision.Default);
             LoadDefaultProfile();
+
+            _port.Error += (s, e) => Ui(() => ConnectionLost(e.Error));
+            UpdateDeviceCommands();
         }
 
         /// <summary>
@@ -168,6 +178,168 @@ namespace FM11YXConfigurator
         }
 
         /// <summary>
+        /// Looks for the device on the chosen port, or on every port when none is chosen; when
+        /// several answer, the user picks one.
+        /// </summary>
+        internal void Connect()
+        {
+            var ports = portToolStripComboBox.SelectedItem != null
+                ? new[] { (string)portToolStripComboBox.SelectedItem } : ComPortReader.GetComPortNames();
+            if (ports.Length == 0)
+            {
+                ShowStatus(string.Format(Resources.NoValidCOMPortFoundMessageFormat, string.Empty), MessageStatus.Fail);
+                return;
+            }
+            ShowStatus(Resources.SearchingForDevice, MessageStatus.Regular);
+            RunOnPort(() =>
+            {
+                var found = ports.Select(p => _port.FindDevice(p)).Where(d => d != null).ToList();
+                Ui(() => ChooseDevice(found));
+            });
+        }
+
+        private void ChooseDevice(IList<OnlyDeviceFoundEventArgs> found)
+        {
+            if (found.Count == 0)
+            {
+                ShowStatus(Resources.DeviceNotFound, MessageStatus.Fail);
+                return;
+            }
+            var device = found[0];
+            if (found.Count > 1)
+            {
+                device = null;
+                using (var form = new DeviceSelectionForm(GetType().Assembly.GetName().Version))
+                {
+                    foreach (var candidate in found)
+                    {
+                        var choice = candidate;
+                        var button = new Button { AutoSize = true, Text = string.Format(Configuration.Properties.Resources.DeviceOnPortFormat, choice.PortName, choice.Imei) };
+                        button.Click += (s, e) => { device = choice; form.DialogResult = DialogResult.OK; };
+                        form.AddDevice(button);
+                    }
+                    if (form.ShowDialog(this) != DialogResult.OK)
+                    {
+                        ShowStatus(Resources.SearchEnded, MessageStatus.Regular);
+                        return;
+                    }
+                }
+            }
+            if (_port.PortName == device.PortName)
+            {
+                Connected(device);
+                return;
+            }
+            RunOnPort(() =>
+            {
+                var reopened = _port.FindDevice(device.PortName);
+                Ui(() =>
+                {
+                    if (reopened != null) Connected(reopened);
+                    else ShowStatus(Resources.DeviceNotFound, MessageStatus.Fail);
+                });
+            });
+        }
+
+        private void Connected(OnlyDeviceFoundEventArgs device)
+        {
+            profileInfoPanel.IMEI = device.Imei;
+            profileInfoPanel.Version = device.FirmwareVersion.ToString();
+            profileInfoPanel.HardwareVersion = _port.HardwareRevision.Name;
+            ConfigControlManager.Instance.SetHardwareRevision(_port.HardwareRevision);
+            var version = GetType().Assembly.GetName().Version;
+            if (device.FirmwareVersion.MinorNumebr != version.Minor.ToString("X2") || device.FirmwareVersion.MinorNumber != version.Build.ToString("X2"))
+                ShowStatus(Resources.VersionMismatch, MessageStatus.Warning);
+            else
+                ShowStatus(string.Format(Resources.SuccessDeviceFoundAndConnectedFormat, device.PortName, device.Imei,
+                    device.FirmwareVersion, _port.HardwareRevision.Name), MessageStatus.Success);
+            UpdateDeviceCommands();
+        }
+
+        internal void Disconnect()
+        {
+            _port.Disconnect();
+            profileInfoPanel.Clear();
+            ConfigControlManager.Instance.SetHardwareRevision(HardwareRevision.Default);
+            UpdateDeviceCommands();
+        }
+
+        private void ConnectionLost(Exception error)
+        {
+            var message = string.Format(Resources.ErrorLostConnectionOnPortFormat, error.Message);
+            Disconnect();
+            ShowStatus(message, MessageStatus.Fail);
+            new AlertWithTimeout(message).Show(this);
+        }
+
+        internal void ResetDevice()
+        {
+            ShowStatus(Resources.ResetingDevice, MessageStatus.Regular);
+            var portName = _port.PortName;
+            RunOnPort(() =>
+            {
+                var codeVersion = _port.ResetDevice(ResetTimeout);
+                Ui(() => ShowStatus(codeVersion != null ? string.Format(Resources.DeviceResetDoneFormat, portName) : Resources.Timeout,
+                    codeVersion != null ? MessageStatus.Success : MessageStatus.Fail));
+            });
+        }
+
+        /// <summary>
+        /// Runs a device job off the window's thread, one at a time; an error is reported as
+        /// unhandled ones are.
+        /// </summary>
+        private void RunOnPort(Action work)
+        {
+            _busy = true;
+            UpdateDeviceCommands();
+            ThreadPool.QueueUserWorkItem(_ =>
+            {
+                try
+                {
+                    work();
+                }
+                catch (Exception ex)
+                {
+                    Ui(() => Program.LogAndShowExeption(ex, false));
+                }
+                finally
+                {
+                    Ui(() => { _busy = false; UpdateDeviceCommands(); });
+                }
+            });
+        }
+
+        private void Ui(Action action)
+        {
+            if (!IsDisposed)
+                BeginInvoke(action);
+        }
+
+        private void UpdateDeviceCommands()
+        {
+            connectToolStripButton.Text = _port.IsOpen ? Resources.Disconnect : Resources.Connect;
+            connectToolStripButton.Enabled = !_busy;
+            resetToolStripButton.Enabled = !_busy && _port.Device != null;
+        }
+
+        private void portToolStripComboBox_DropDown(object sender, EventArgs e)
+        {
+            portToolStripComboBox.Items.Clear();
+            portToolStripComboBox.Items.AddRange(ComPortReader.GetComPortNames());
+        }
+
+        private void connectToolStripButton_Click(object sender, EventArgs e)
+        {
+            if (_port.IsOpen) Disconnect();
+            else Connect();
+        }
+
+        private void resetToolStripButton_Click(object sender, EventArgs e)
+        {
+            ResetDevice();
+        }
+
+        /// <summary>
         /// The device a saved file is for: the one shown in the info panel.
         /// </summary>
         private Device CurrentDevice()
@@ -249,6 +421,7 @@ namespace FM11YXConfigurator
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            _port.Disconnect();
             // A maximized or minimized window keeps the size and place it will be restored to.
             var bounds = WindowState == FormWindowState.Normal ? Bounds : RestoreBounds;
             Settings.Default.MainFormWidth = bounds.Width;

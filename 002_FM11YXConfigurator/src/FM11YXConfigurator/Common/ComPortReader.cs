@@ -23,7 +23,8 @@ namespace FM11YXConfigurator.Common
         
         private static bool IsComPort(string strPort)
         {
-            return strPort.StartsWith("COM");
+            // Under Mono the USB serial ports are named /dev/ttyUSB… and /dev/ttyACM…
+            return strPort.StartsWith("COM") || strPort.StartsWith("/dev/ttyUSB") || strPort.StartsWith("/dev/ttyACM");
         }
 
         private static int CompareCOMPorts(string port1, string port2)

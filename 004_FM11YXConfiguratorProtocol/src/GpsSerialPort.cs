@@ -1,0 +1,310 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Ports;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using FM11YXConfigurator.Common;
+using FM11YXConfigurator.Protocol.FmEventArgs;
+using FM11YXConfigurator.Protocol.Parsing;
+using FM11YXConfigurator.Protocol.Requesting;
+using Jalterex.Logging;
+
+namespace FM11YXConfigurator.Protocol
+{
+    /// <summary>
+    /// The serial line to the device. A thread of its own reads the port (Mono raises no
+    /// DataReceived) into a buffer that the requests below take their answers from, line by line
+    /// or byte by byte. The request methods block until answered or timed out, so callers run
+    /// them off the UI thread; the events are raised on the calling thread.
+    /// </summary>
+    public class GpsSerialPort
+    {
+        private const int BaudRate = 115200;
+        private const int AnswerTimeout = 2000;
+
+        private static readonly Regex IdRegex = new Regex(@"id:(?<imei>\d+);hash:(?<hash>[0-9A-F]*);login:(?<counter>\d+)" + Constants.ResponsePacketEndToken);
+        private static readonly Regex HardwareRegex = new Regex(@"hw:(?<hw>[^\r\n]+)" + Constants.ResponsePacketEndToken);
+
+        private readonly ILog _log = LogManager.GetLogger("GpsSerialPort");
+        private readonly List<byte> _received = new List<byte>();
+        private SerialPort _port;
+        private Thread _readThread;
+        private bool _closing;
+
+        private static readonly GpsSerialPort _instance = new GpsSerialPort();
+
+        public static GpsSerialPort Instance
+        {
+            get { return _instance; }
+        }
+
+        /// <summary>
+        /// A device answered, or none did (Found false).
+        /// </summary>
+        public event EventHandler<DeviceFoundEventArgs> DeviceFound;
+
+        /// <summary>
+        /// The line to an open port broke; raised from the reading thread.
+        /// </summary>
+        public event EventHandler<GpsSerialPortErrorEventArgs> Error;
+
+        public event EventHandler<TimeoutEventArgs> Timeout;
+
+        public string PortName
+        {
+            get { return _port == null ? null : _port.PortName; }
+        }
+
+        public bool IsOpen
+        {
+            get { return _port != null && _port.IsOpen; }
+        }
+
+        /// <summary>
+        /// The device found on the open port, null while none is.
+        /// </summary>
+        public OnlyDeviceFoundEventArgs Device { get; private set; }
+
+        public HardwareRevision HardwareRevision { get; private set; }
+
+        /// <summary>
+        /// Opens the port and asks whether a device answers there: connect, firmware version, IMEI
+        /// with the security data, hardware revision. Returns what it said, or null with the port
+        /// closed again when nothing answered.
+        /// </summary>
+        public OnlyDeviceFoundEventArgs FindDevice(string portName)
+        {
+            Disconnect();
+            try
+            {
+                Open(portName);
+                if (Ask<PacketResponse>(new ConnectRequest(), s => new PacketResponse(s)) == null)
+                    return NotFound();
+                var version = Ask(new VersionRequest(), s => new VersionResponse(s));
+                var id = AskLine(new PingRequest(), IdRegex);
+                var hardware = AskLine(new GetHardwareRequest(), HardwareRegex);
+                if (version == null || id == null || hardware == null)
+                    return NotFound();
+
+                var imei = id.Groups["imei"].Value;
+                var counter = byte.Parse(id.Groups["counter"].Value, Globalization.FormatProvider);
+                var security = ConfiguratorSecurity.GetSecurityStatus(imei, version.FirmwareVersion, id.Groups["hash"].Value, counter);
+                HardwareRevision = new HardwareRevision(hardware.Groups["hw"].Value);
+                Device = new OnlyDeviceFoundEventArgs(true, portName, imei, version.FirmwareVersion, security, security == SecurityState.Secured, counter);
+                OnDeviceFound(true);
+                return Device;
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is InvalidOperationException || ex is ArgumentException)
+            {
+                _log.Warn("No device on " + portName, ex);
+                return NotFound();
+            }
+        }
+
+        /// <summary>
+        /// Closes the port; the device is forgotten.
+        /// </summary>
+        public void Disconnect()
+        {
+            var port = _port;
+            if (port == null)
+                return;
+            _closing = true;
+            try
+            {
+                port.Close();
+            }
+            catch (IOException) { }
+            if (_readThread != null && _readThread != Thread.CurrentThread)
+                _readThread.Join(1000);
+            _port = null;
+            _readThread = null;
+            Device = null;
+            _closing = false;
+        }
+
+        /// <summary>
+        /// Resets the device and waits until it has started again; returns its code version, or
+        /// null when it did not come back.
+        /// </summary>
+        public string ResetDevice(int restartTimeout)
+        {
+            if (Ask(new ResetDeviceRequest(), s => new ResetInitiatedResponse(s)) == null)
+                return null;
+            var restarted = WaitFor(s => new ResetDeviceResponse(s), restartTimeout);
+            return restarted == null ? null : restarted.Response;
+        }
+
+        internal void Send(IRequestPacket request)
+        {
+            Send(Encoding.ASCII.GetBytes(request.Request));
+        }
+
+        internal void Send(byte[] data)
+        {
+            if (!IsOpen)
+                throw new InvalidOperationException("The port is not open.");
+            _port.Write(data, 0, data.Length);
+        }
+
+        /// <summary>
+        /// Sends the request and returns the first answer line that the response reads as valid,
+        /// or null when none came within the timeout.
+        /// </summary>
+        internal T Ask<T>(IRequestPacket request, Func<string, T> response, int timeout = AnswerTimeout) where T : class, IResponsePacket
+        {
+            lock (_received) _received.Clear();
+            Send(request);
+            return WaitFor(response, timeout);
+        }
+
+        internal Match AskLine(IRequestPacket request, Regex answer, int timeout = AnswerTimeout)
+        {
+            var response = Ask(request, s => new ResponsePacketBase(answer, s), timeout);
+            return response == null ? null : answer.Match(response.Response);
+        }
+
+        internal T WaitFor<T>(Func<string, T> response, int timeout) where T : class, IResponsePacket
+        {
+            var until = DateTime.UtcNow.AddMilliseconds(timeout);
+            string line;
+            while ((line = ReadLine(until)) != null)
+            {
+                var packet = response(line);
+                if (packet.IsValid)
+                    return packet;
+                _log.DebugFormat("Skipped: {0}", line.TrimEnd());
+            }
+            OnTimeout(TimeoutReason.Unknow);
+            return null;
+        }
+
+        /// <summary>
+        /// The next received line, end token included; null when none is complete by then.
+        /// </summary>
+        internal string ReadLine(DateTime until)
+        {
+            lock (_received)
+            {
+                while (true)
+                {
+                    for (int i = 1; i < _received.Count; i++)
+                    {
+                        if (_received[i - 1] == '\r' && _received[i] == '\n')
+                        {
+                            var line = Encoding.ASCII.GetString(_received.ToArray(), 0, i + 1);
+                            _received.RemoveRange(0, i + 1);
+                            return line;
+                        }
+                    }
+                    if (!Wait(until))
+                        return null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The next received byte, or -1 when none came by then.
+        /// </summary>
+        internal int ReadByte(DateTime until)
+        {
+            lock (_received)
+            {
+                while (_received.Count == 0)
+                {
+                    if (!Wait(until))
+                        return -1;
+                }
+                var b = _received[0];
+                _received.RemoveAt(0);
+                return b;
+            }
+        }
+
+        private bool Wait(DateTime until)
+        {
+            var left = until - DateTime.UtcNow;
+            return left > TimeSpan.Zero && IsOpen && Monitor.Wait(_received, left);
+        }
+
+        private void Open(string portName)
+        {
+            var port = new SerialPort(portName, BaudRate, Parity.None, 8, StopBits.One) { ReadTimeout = 200 };
+            port.Open();
+            _port = port;
+            lock (_received) _received.Clear();
+            _readThread = new Thread(() => ReadPort(port)) { IsBackground = true, Name = "GpsSerialPort " + portName };
+            _readThread.Start();
+        }
+
+        private void ReadPort(SerialPort port)
+        {
+            var buffer = new byte[4096];
+            try
+            {
+                while (port.IsOpen)
+                {
+                    int count;
+                    try
+                    {
+                        count = port.Read(buffer, 0, buffer.Length);
+                    }
+                    catch (TimeoutException)
+                    {
+                        continue;
+                    }
+                    // A serial read waits or times out; nothing read means the line is gone.
+                    if (count == 0)
+                        throw new IOException("End of stream");
+                    lock (_received)
+                    {
+                        for (int i = 0; i < count; i++) _received.Add(buffer[i]);
+                        Monitor.PulseAll(_received);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                if (_closing || port != _port)
+                    return;
+                _log.Error("Lost connection on " + port.PortName, ex);
+                ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    Disconnect();
+                    OnError(new IOException(port.PortName, ex));
+                });
+            }
+            finally
+            {
+                lock (_received) Monitor.PulseAll(_received);
+            }
+        }
+
+        private OnlyDeviceFoundEventArgs NotFound()
+        {
+            Disconnect();
+            OnDeviceFound(false);
+            return null;
+        }
+
+        private void OnDeviceFound(bool found)
+        {
+            var handler = DeviceFound;
+            if (handler != null) handler(this, new DeviceFoundEventArgs(found));
+        }
+
+        private void OnError(Exception error)
+        {
+            var handler = Error;
+            if (handler != null) handler(this, new GpsSerialPortErrorEventArgs(error));
+        }
+
+        private void OnTimeout(TimeoutReason reason)
+        {
+            var handler = Timeout;
+            if (handler != null) handler(this, new TimeoutEventArgs(reason));
+        }
+    }
+}
