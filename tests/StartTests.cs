@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using FM11YXConfigurator.Properties;
 using Xunit;
@@ -19,7 +20,9 @@ namespace FM11YXConfigurator.Tests
             using (var form = new MainForm())
             {
                 Assert.Same(form, MainForm.Instance);
-                Assert.Equal(string.Format(Resources.MainFormHeaderFormat, Application.ProductVersion), form.Text);
+                var version = typeof(MainForm).Assembly.GetCustomAttributes(typeof(System.Reflection.AssemblyInformationalVersionAttribute), false)
+                    .Cast<System.Reflection.AssemblyInformationalVersionAttribute>().Single().InformationalVersion;
+                Assert.Equal(string.Format(Resources.MainFormHeaderFormat, version), form.Text);
                 Assert.Equal(900, form.Width);
                 Assert.Equal(650, form.Height);
             }
