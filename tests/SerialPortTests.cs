@@ -1,4 +1,8 @@
+using System;
+using System.IO;
+using System.Linq;
 using System.Threading;
+using FM11YXConfigurator.Services;
 using FM11YXConfigurator.Common;
 using FM11YXConfigurator.Protocol;
 using FM11YXConfigurator.Protocol.FmEventArgs;
@@ -32,6 +36,36 @@ namespace FM11YXConfigurator.Tests
                 Assert.True(lostSignal.Wait(5000));
                 Assert.Contains(Port, lost.Error.Message);
                 Assert.False(port.IsOpen);
+            }
+        }
+
+        [Fact]
+        public void WritesVerifiesAndListsTheProfile()
+        {
+            var port = GpsSerialPort.Instance;
+            using (new StandIn("/dev/ttyUSB92"))
+            {
+                Assert.NotNull(port.FindDevice("/dev/ttyUSB92"));
+                var profile = new Profile();
+                Assert.Equal(ProfileReceivedResult.Ok, port.ReadProfile(profile));
+                Assert.Empty(GpsSerialPort.CompareProfiles(ProfileTests.ReadDefault(), profile));
+
+                profile.GPRS.Rows[0]["Apn"] = "internet";
+                profile.SmsEvent.Rows[39]["Text"] = "last";
+                Assert.Empty(port.WriteProfile(profile));
+                Assert.True(port.SaveProfileToFlash(1));
+                var read = new Profile();
+                Assert.Equal(ProfileReceivedResult.Ok, port.ReadProfile(read));
+                Assert.Empty(GpsSerialPort.CompareProfiles(profile, read));
+                Assert.Single(GpsSerialPort.CompareProfiles(ProfileTests.ReadDefault(), read).Where(d => d.StartsWith("P:SGprs:")));
+
+                Assert.Equal(Tuple.Create(1, "01.05.07"), port.GetPeriodicInfo());
+                using (var reader = new ConfigurationReader(new StringReader(port.GetConfigurationListing())))
+                {
+                    reader.ReadToEnd();
+                    Assert.Equal("internet", reader.Parameters[(int)GpsTcpParameterId.GSM_GPRS_APN]);
+                }
+                port.Disconnect();
             }
         }
 

@@ -37,6 +37,11 @@ namespace FM11YXConfigurator
             this.portToolStripComboBox = new System.Windows.Forms.ToolStripComboBox();
             this.connectToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.resetToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.readProfileToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.writeProfileToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.saveListingToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.infoToolStripStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
+            this.periodicInfoTimer = new System.Windows.Forms.Timer();
             this.profileInfoPanel = new FM11YXConfigurator.Configuration.ProfileInfoPanelUserControl();
             this.pagesSplitContainer = new System.Windows.Forms.SplitContainer();
             this.pagesTreeView = new System.Windows.Forms.TreeView();
@@ -57,7 +62,10 @@ namespace FM11YXConfigurator
             this.deviceToolStripSeparator,
             this.portToolStripComboBox,
             this.connectToolStripButton,
-            this.resetToolStripButton});
+            this.readProfileToolStripButton,
+            this.writeProfileToolStripButton,
+            this.resetToolStripButton,
+            this.saveListingToolStripButton});
             this.mainToolStrip.Name = "mainToolStrip";
             // 
             // loadDefaultToolStripButton
@@ -96,6 +104,29 @@ namespace FM11YXConfigurator
             this.resetToolStripButton.Name = "resetToolStripButton";
             this.resetToolStripButton.Click += new System.EventHandler(this.resetToolStripButton_Click);
             // 
+            // readProfileToolStripButton
+            // 
+            resources.ApplyResources(this.readProfileToolStripButton, "readProfileToolStripButton");
+            this.readProfileToolStripButton.Name = "readProfileToolStripButton";
+            this.readProfileToolStripButton.Click += new System.EventHandler(this.readProfileToolStripButton_Click);
+            // 
+            // writeProfileToolStripButton
+            // 
+            resources.ApplyResources(this.writeProfileToolStripButton, "writeProfileToolStripButton");
+            this.writeProfileToolStripButton.Name = "writeProfileToolStripButton";
+            this.writeProfileToolStripButton.Click += new System.EventHandler(this.writeProfileToolStripButton_Click);
+            // 
+            // saveListingToolStripButton
+            // 
+            resources.ApplyResources(this.saveListingToolStripButton, "saveListingToolStripButton");
+            this.saveListingToolStripButton.Name = "saveListingToolStripButton";
+            this.saveListingToolStripButton.Click += new System.EventHandler(this.saveListingToolStripButton_Click);
+            // 
+            // periodicInfoTimer
+            // 
+            this.periodicInfoTimer.Interval = 10000;
+            this.periodicInfoTimer.Tick += new System.EventHandler(this.periodicInfoTimer_Tick);
+            // 
             // profileInfoPanel
             // 
             this.profileInfoPanel.Dock = System.Windows.Forms.DockStyle.Top;
@@ -120,12 +151,19 @@ namespace FM11YXConfigurator
             // mainStatusStrip
             // 
             this.mainStatusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.statusToolStripStatusLabel});
+            this.statusToolStripStatusLabel,
+            this.infoToolStripStatusLabel});
             this.mainStatusStrip.Name = "mainStatusStrip";
             // 
             // statusToolStripStatusLabel
             // 
             this.statusToolStripStatusLabel.Name = "statusToolStripStatusLabel";
+            this.statusToolStripStatusLabel.Spring = true;
+            this.statusToolStripStatusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // infoToolStripStatusLabel
+            // 
+            this.infoToolStripStatusLabel.Name = "infoToolStripStatusLabel";
             // 
             // MainForm
             // 
@@ -158,6 +196,11 @@ namespace FM11YXConfigurator
         private System.Windows.Forms.ToolStripComboBox portToolStripComboBox;
         private System.Windows.Forms.ToolStripButton connectToolStripButton;
         private System.Windows.Forms.ToolStripButton resetToolStripButton;
+        private System.Windows.Forms.ToolStripButton readProfileToolStripButton;
+        private System.Windows.Forms.ToolStripButton writeProfileToolStripButton;
+        private System.Windows.Forms.ToolStripButton saveListingToolStripButton;
+        private System.Windows.Forms.ToolStripStatusLabel infoToolStripStatusLabel;
+        private System.Windows.Forms.Timer periodicInfoTimer;
         private FM11YXConfigurator.Configuration.ProfileInfoPanelUserControl profileInfoPanel;
         private System.Windows.Forms.SplitContainer pagesSplitContainer;
         private System.Windows.Forms.TreeView pagesTreeView;

@@ -272,6 +272,132 @@ namespace FM11YXConfigurator
             new AlertWithTimeout(message).Show(this);
         }
 
+        /// <summary>
+        /// Reads the device's profile and shows it.
+        /// </summary>
+        internal void ReadProfile()
+        {
+            ShowStatus(Resources.ReadingProfileStatusMsg, MessageStatus.Regular);
+            RunOnPort(() =>
+            {
+                var profile = new Profile();
+                var result = _port.ReadProfile(profile);
+                Ui(() =>
+                {
+                    if (result == ProfileReceivedResult.Ok)
+                    {
+                        SetProfile(profile, ProfileSourceType.Device);
+                        ShowStatus(Resources.ProfileReceived, MessageStatus.Success);
+                    }
+                    else
+                    {
+                        ShowStatus(result == ProfileReceivedResult.Failed
+                            ? string.Format(Resources.ErrorParsingProfileFormat, Resources.ProfileReceivedFailed)
+                            : Resources.ProfileNotReceived, MessageStatus.Fail);
+                    }
+                });
+            });
+        }
+
+        /// <summary>
+        /// Writes the profile, with the pages' pending edits, to the device, has it kept in flash,
+        /// then reads it back and shows where it differs from what was written.
+        /// </summary>
+        internal void WriteProfile()
+        {
+            if (_port.Device == null)
+            {
+                ShowStatus(Resources.PortNotOpened, MessageStatus.Fail);
+                return;
+            }
+            ConfigControlManager.Instance.CommitData();
+            var written = _profile;
+            ShowStatus(Resources.ParametersWriting, MessageStatus.Regular);
+            RunOnPort(() =>
+            {
+                var failed = _port.WriteProfile(written);
+                if (failed.Count > 0)
+                {
+                    Ui(() => ShowStatus(string.Format(Resources.ErrorReceivingProfileFromDeviceFormat, string.Join(", ", failed)), MessageStatus.Fail));
+                    return;
+                }
+                Ui(() => ShowStatus(Resources.SavingProfileToFlash, MessageStatus.Regular));
+                if (!_port.SaveProfileToFlash(written.CurrentProfileId))
+                {
+                    Ui(() => ShowStatus(Resources.ProfileNotSavedToFlash, MessageStatus.Fail));
+                    return;
+                }
+                Ui(() => ShowStatus(Resources.ReadingProfileForVerification, MessageStatus.Regular));
+                var read = new Profile();
+                if (_port.ReadProfile(read) != ProfileReceivedResult.Ok)
+                {
+                    Ui(() => ShowStatus(Resources.ErrorToReceiveConfigurationToVerify, MessageStatus.Fail));
+                    return;
+                }
+                var differences = GpsSerialPort.CompareProfiles(written, read);
+                Ui(() =>
+                {
+                    if (differences.Count == 0)
+                    {
+                        ShowStatus(Resources.SuccessConfigurationSavedAndVerified, MessageStatus.Success);
+                        return;
+                    }
+                    var message = string.Format(Resources.ErrorConfigurationsDiffersFormat, differences.Count);
+                    ShowStatus(message, MessageStatus.Fail);
+                    using (var form = new DataValidationForm(string.Join(Environment.NewLine, differences)))
+                        form.ShowDialog(this);
+                });
+            });
+        }
+
+        /// <summary>
+        /// Saves the device's configuration listing as a configuration file.
+        /// </summary>
+        internal void SaveConfigurationListing(string fileName)
+        {
+            ShowStatus(Resources.ReadingParameters, MessageStatus.Regular);
+            RunOnPort(() =>
+            {
+                var listing = _port.GetConfigurationListing();
+                Ui(() =>
+                {
+                    if (listing == null)
+                    {
+                        ShowStatus(Resources.NoData, MessageStatus.Fail);
+                        return;
+                    }
+                    IList<ConfigParameter> parameters;
+                    using (var reader = new ConfigurationReader(new StringReader(listing)))
+                    {
+                        reader.ReadToEnd();
+                        parameters = reader.GetParameters();
+                    }
+                    using (var stream = File.Create(fileName))
+                    using (var writer = new ConfigurationWriter(stream, CurrentDevice(), parameters))
+                    {
+                        writer.WriteHeader();
+                        writer.WriteStart();
+                        writer.WriteGlobals();
+                        writer.WriteProfile();
+                        writer.WriteEnd();
+                    }
+                    ShowStatus(Resources.GprsConfigurationReceived, MessageStatus.Success);
+                });
+            });
+        }
+
+        private void periodicInfoTimer_Tick(object sender, EventArgs e)
+        {
+            if (_busy || _port.Device == null)
+                return;
+            RunOnPort(() =>
+            {
+                var info = _port.GetPeriodicInfo();
+                if (info != null)
+                    Ui(() => infoToolStripStatusLabel.Text = string.Format(Resources.ActualProfileFormat, info.Item1, info.Item2));
+            });
+        }
+
         internal void ResetDevice()
         {
             ShowStatus(Resources.ResetingDevice, MessageStatus.Regular);
@@ -319,7 +445,11 @@ namespace FM11YXConfigurator
         {
             connectToolStripButton.Text = _port.IsOpen ? Resources.Disconnect : Resources.Connect;
             connectToolStripButton.Enabled = !_busy;
-            resetToolStripButton.Enabled = !_busy && _port.Device != null;
+            resetToolStripButton.Enabled = readProfileToolStripButton.Enabled = saveListingToolStripButton.Enabled = !_busy && _port.Device != null;
+            writeProfileToolStripButton.Enabled = !_busy;
+            periodicInfoTimer.Enabled = _port.Device != null;
+            if (_port.Device == null)
+                infoToolStripStatusLabel.Text = string.Empty;
         }
 
         private void portToolStripComboBox_DropDown(object sender, EventArgs e)
@@ -332,6 +462,25 @@ namespace FM11YXConfigurator
         {
             if (_port.IsOpen) Disconnect();
             else Connect();
+        }
+
+        private void readProfileToolStripButton_Click(object sender, EventArgs e)
+        {
+            ReadProfile();
+        }
+
+        private void writeProfileToolStripButton_Click(object sender, EventArgs e)
+        {
+            WriteProfile();
+        }
+
+        private void saveListingToolStripButton_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new SaveFileDialog { Title = Resources.SaveGprsCfgToFile, Filter = Resources.ProfileFileFilter })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    SaveConfigurationListing(dialog.FileName);
+            }
         }
 
         private void resetToolStripButton_Click(object sender, EventArgs e)

@@ -26,6 +26,9 @@ namespace FM11YXConfigurator.Protocol
 
         private static readonly Regex IdRegex = new Regex(@"id:(?<imei>\d+);hash:(?<hash>[0-9A-F]*);login:(?<counter>\d+)" + Constants.ResponsePacketEndToken);
         private static readonly Regex HardwareRegex = new Regex(@"hw:(?<hw>[^\r\n]+)" + Constants.ResponsePacketEndToken);
+        private static readonly Regex FlashRegex = new Regex(@"\[PARAM\.PARSER\]->FLASH processed" + Constants.ResponsePacketEndToken);
+        private static readonly Regex InfoRegex = new Regex(@"info:profile:(?<profile>\d+);code:(?<code>[^\r\n]*)" + Constants.ResponsePacketEndToken);
+        private static readonly Regex ListingEndRegex = new Regex(@"getcfg:configuration end" + Constants.ResponsePacketEndToken);
 
         private readonly ILog _log = LogManager.GetLogger("GpsSerialPort");
         private readonly List<byte> _received = new List<byte>();
@@ -135,6 +138,104 @@ namespace FM11YXConfigurator.Protocol
                 return null;
             var restarted = WaitFor(s => new ResetDeviceResponse(s), restartTimeout);
             return restarted == null ? null : restarted.Response;
+        }
+
+        /// <summary>
+        /// Reads the device's profile into the given one: the answer packets to P:get_profile
+        /// are gathered until the end packet, then parsed section by section.
+        /// </summary>
+        public ProfileReceivedResult ReadProfile(Profile profile)
+        {
+            var builder = new ProfileResponseBuilder();
+            var responses = new Dictionary<short, IResponsePacket>();
+            lock (_received) _received.Clear();
+            Send(new GetProfileRequest(profile.CurrentProfileId));
+            string line;
+            while ((line = ReadLine(DateTime.UtcNow.AddMilliseconds(AnswerTimeout))) != null)
+            {
+                if (!builder.TryBuild(line))
+                    continue;
+                var response = builder.GetProfileResponse();
+                responses.Add((short)(responses.Count + 1), response);
+                if (ProfileConstants.ProfileEndPacketRegex.IsMatch(response.Response))
+                    break;
+            }
+            if (line == null)
+                OnTimeout(TimeoutReason.Unknow);
+            return new ProfileProcessor(new ProfileParseInvoker()).FillProfile(responses, profile);
+        }
+
+        /// <summary>
+        /// Sends every section of the profile, each waiting for its acknowledgement where its
+        /// request defines one; returns the prefixes of the sections the device did not
+        /// acknowledge.
+        /// </summary>
+        public IList<string> WriteProfile(Profile profile)
+        {
+            var failed = new List<string>();
+            foreach (var packet in new SetProfileDataInvoker(profile).Packets)
+            {
+                var section = (ISetProfileRequest)packet;
+                if (section.ResponseRegex == null)
+                    Send(packet);
+                else if (Ask(packet, packet.ResponsePacket) == null)
+                    failed.Add(section.Prefix);
+            }
+            return failed;
+        }
+
+        /// <summary>
+        /// The sections in which two profiles differ as the device is sent them (equal as
+        /// ISetProfileRequest defines it), each as the two packets.
+        /// </summary>
+        public static IList<string> CompareProfiles(Profile written, Profile read)
+        {
+            var differences = new List<string>();
+            var writtenPackets = new SetProfileDataInvoker(written).Packets;
+            var readPackets = new SetProfileDataInvoker(read).Packets;
+            for (int i = 0; i < writtenPackets.Length; i++)
+            {
+                if (i >= readPackets.Length || !writtenPackets[i].Equals(readPackets[i]))
+                    differences.Add(writtenPackets[i].Request + (i < readPackets.Length ? readPackets[i].Request : string.Empty));
+            }
+            return differences;
+        }
+
+        /// <summary>
+        /// Has the device keep the profile it was sent; true when it says it did.
+        /// </summary>
+        public bool SaveProfileToFlash(int profileNumber)
+        {
+            return AskLine(new SaveProfileRequest(profileNumber), FlashRegex) != null;
+        }
+
+        /// <summary>
+        /// The profile the device works by and its code version, or null without an answer.
+        /// </summary>
+        public Tuple<int, string> GetPeriodicInfo()
+        {
+            var info = AskLine(new PeriodicInfoRequest(), InfoRegex);
+            return info == null ? null : Tuple.Create(int.Parse(info.Groups["profile"].Value, Globalization.FormatProvider), info.Groups["code"].Value);
+        }
+
+        /// <summary>
+        /// The device's configuration listing (".getcfg"), its lines up to the end line; null
+        /// when it did not come whole.
+        /// </summary>
+        public string GetConfigurationListing()
+        {
+            lock (_received) _received.Clear();
+            Send(new GetGprsCfgRequest());
+            var listing = new StringBuilder();
+            string line;
+            while ((line = ReadLine(DateTime.UtcNow.AddMilliseconds(AnswerTimeout))) != null)
+            {
+                listing.Append(line);
+                if (ListingEndRegex.IsMatch(line))
+                    return listing.ToString();
+            }
+            OnTimeout(TimeoutReason.Unknow);
+            return null;
         }
 
         internal void Send(IRequestPacket request)

@@ -8,6 +8,10 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
+using FM11YXConfigurator.Common;
+using FM11YXConfigurator.Protocol;
+using FM11YXConfigurator.Protocol.Parsing;
+using FM11YXConfigurator.Protocol.Requesting;
 
 namespace DeviceStandIn
 {
@@ -51,18 +55,42 @@ namespace DeviceStandIn
 
     /// <summary>
     /// What the device answers; each request is a line, as the configurator's request classes
-    /// write them.
+    /// write them. Its profile is kept as the section packets it was last sent (first those of
+    /// default.xml), in working memory apart from its flash until P:Flash.
     /// </summary>
     internal class Device
     {
+        /// <summary>
+        /// The sections in the order the device sends them back (ParserID order).
+        /// </summary>
+        private static readonly string[] SectionPrefixes =
+        {
+            "P:SSystem:", "P:SRecord:", "P:SModes:", "P:SScenarios:", "P:STrip:", "P:SIbuttons:", "P:SAutogeofence:",
+            "P:SGeofence:", "P:SGsm:", "P:SGprs:", "P:SSms:", "P:SSecurnum:", "P:SSMSWTime:", "P:SOperator:", "P:IO:",
+            "P:Version:", "S:SleepTmo:", "S:DismissTS:", "S:GNSS:", "S:SMS_EventNumbers:"
+        };
+        private const string SmsEventPrefix = "S:SMS_Event:";
+
         private readonly Dictionary<string, string> _options;
         private readonly Action<byte[]> _send;
         private readonly StringBuilder _line = new StringBuilder();
+        private Dictionary<string, string> _sections = new Dictionary<string, string>();
+        private List<string> _smsEvents = new List<string>();
+        private Dictionary<string, string> _flashSections;
+        private List<string> _flashSmsEvents;
+        private int _smsEventIndex;
 
         public Device(Dictionary<string, string> options, Action<byte[]> send)
         {
             _options = options;
             _send = send;
+            var profile = new Profile();
+            profile.ReadXml(FM11YXConfigurator.Common.Constants.DefaultProfilePath);
+            foreach (var packet in new SetProfileDataInvoker(profile).Packets)
+                Store(packet.Request.TrimEnd('\r', '\n'));
+            Store("P:Version:Ver:" + options["--firmware"]);
+            _flashSections = new Dictionary<string, string>(_sections);
+            _flashSmsEvents = new List<string>(_smsEvents);
         }
 
         public void Receive(byte[] data, int count)
@@ -88,8 +116,36 @@ namespace DeviceStandIn
 
         private void Handle(string request)
         {
+            if (request.StartsWith(SmsEventPrefix) || SectionPrefixes.Any(request.StartsWith))
+            {
+                Store(request);
+                // The sections the configurator waits for are acknowledged by name; SSMSWTime by
+                // its whole prefix.
+                var name = request.Substring(0, request.IndexOf(':', 2));
+                if (request.StartsWith("P:"))
+                    Answer("[PARAM.PARSER]->" + (name == "P:SSMSWTime" ? name : name.Substring(2)).ToUpperInvariant() + " processed");
+                return;
+            }
+            _smsEventIndex = 0;
+            if (request.StartsWith("P:get_profile"))
+            {
+                foreach (var packet in ProfilePackets(request.Substring("P:get_profile".Length)))
+                    Answer(packet);
+                return;
+            }
             switch (request)
             {
+                case "P:Flash:":
+                    _flashSections = new Dictionary<string, string>(_sections);
+                    _flashSmsEvents = new List<string>(_smsEvents);
+                    Answer("[PARAM.PARSER]->FLASH processed");
+                    break;
+                case ".info":
+                    Answer("info:profile:1;code:" + _options["--firmware"]);
+                    break;
+                case ".getcfg":
+                    Listing();
+                    break;
                 case ":CFG_Connect:":
                     Answer("FM11YX Configured");
                     break;
@@ -111,6 +167,50 @@ namespace DeviceStandIn
                     Answer("Unknown command");
                     break;
             }
+        }
+
+        private void Store(string packet)
+        {
+            if (packet.StartsWith(SmsEventPrefix))
+            {
+                if (_smsEventIndex < _smsEvents.Count) _smsEvents[_smsEventIndex] = packet;
+                else _smsEvents.Add(packet);
+                _smsEventIndex++;
+                return;
+            }
+            _smsEventIndex = 0;
+            _sections[SectionPrefixes.First(packet.StartsWith)] = packet;
+        }
+
+        private IEnumerable<string> ProfilePackets(string number)
+        {
+            return new[] { "P:Start_Profile:" + number }.Concat(SectionPrefixes.Select(p => _sections[p])).Concat(_smsEvents)
+                .Concat(new[] { "P:End_Profile:" + number });
+        }
+
+        /// <summary>
+        /// The configuration listing: the working profile as the configurator's parameters, in
+        /// the form of its configuration files.
+        /// </summary>
+        private void Listing()
+        {
+            var responses = new Dictionary<short, IResponsePacket>();
+            foreach (var packet in ProfilePackets("1"))
+                responses.Add((short)(responses.Count + 1), new ProfileResponse(packet + "\r\n"));
+            var profile = new Profile();
+            bool parsed;
+            Dictionary<string, string> results;
+            new ProfileParseInvoker().Fill(responses, profile, out parsed, out results);
+            var parameters = new ConfigParameterCreator(profile).CreateConfigParameters();
+            Answer("getcfg:configuration start");
+            foreach (var group in new[] { "globals", "profile" })
+            {
+                Answer("getcfg:" + group + " start");
+                foreach (var parameter in parameters.Where(p => (p.Profile == 0) == (group == "globals")).OrderBy(p => p.ConfigurationId))
+                    Answer(string.Format("CFGID:{0};{1}", parameter.ConfigurationId, parameter.Value));
+                Answer("getcfg:" + group + " end");
+            }
+            Answer("getcfg:configuration end");
         }
 
         /// <summary>
