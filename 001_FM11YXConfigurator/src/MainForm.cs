@@ -30,6 +30,7 @@ namespace FM11YXConfigurator
         private readonly SimpleCfgControl _simpleCfgControl = new SimpleCfgControl { Dock = DockStyle.Fill };
         private readonly GpsSerialPort _port = GpsSerialPort.Instance;
         private Profile _profile;
+        private OnlyDeviceFoundEventArgs _device;
         private bool _busy;
 
         public static MainForm Instance { get; private set; }
@@ -227,7 +228,7 @@ namespace FM11YXConfigurator
             }
             if (_port.PortName == device.PortName)
             {
-                Connected(device);
+                CheckSecurity(device);
                 return;
             }
             RunOnPort(() =>
@@ -235,14 +236,142 @@ namespace FM11YXConfigurator
                 var reopened = _port.FindDevice(device.PortName);
                 Ui(() =>
                 {
-                    if (reopened != null) Connected(reopened);
+                    if (reopened != null) CheckSecurity(reopened);
                     else ShowStatus(Resources.DeviceNotFound, MessageStatus.Fail);
+                });
+            });
+        }
+
+        /// <summary>
+        /// A locked device is unlocked with the key for its code, a keyword-protected one logged
+        /// into; the others are connected at once.
+        /// </summary>
+        private void CheckSecurity(OnlyDeviceFoundEventArgs device)
+        {
+            UpdateDeviceCommands();
+            switch (device.SecurityStatus)
+            {
+                case SecurityState.Locked:
+                    ShowStatus(string.Format(Resources.DeviceFoundIsLockedFormat, device.PortName), MessageStatus.Warning);
+                    RunOnPort(() =>
+                    {
+                        var code = _port.GetUnlockCode();
+                        Ui(() => AskUnlockKey(device, code));
+                    });
+                    break;
+                case SecurityState.Secured:
+                    ShowStatus(string.Format(Resources.DeviceFoundIsKeywordProtectedFormat, device.PortName), MessageStatus.Warning);
+                    AskKeyword(device, device.LoginCounter);
+                    break;
+                default:
+                    Connected(device);
+                    break;
+            }
+        }
+
+        private void AskUnlockKey(OnlyDeviceFoundEventArgs device, string code)
+        {
+            using (var form = new UnlockForm(code))
+            {
+                if (code == null || form.ShowDialog(this) != DialogResult.OK)
+                {
+                    Disconnect();
+                    ShowStatus(code == null ? Resources.Timeout : Resources.UnlockCanceled, MessageStatus.Fail);
+                    return;
+                }
+                var key = form.Key;
+                ShowStatus(Resources.Unlocking, MessageStatus.Regular);
+                RunOnPort(() =>
+                {
+                    var unlocked = _port.Unlock(key);
+                    Ui(() =>
+                    {
+                        if (unlocked)
+                        {
+                            ShowStatus(Resources.SuccessfulUnlock, MessageStatus.Success);
+                            Connected(device);
+                            return;
+                        }
+                        Disconnect();
+                        ShowStatus(Resources.ErrorProperCodeAfterUnlock, MessageStatus.Fail);
+                    });
+                });
+            }
+        }
+
+        private void AskKeyword(OnlyDeviceFoundEventArgs device, byte attemptsLeft)
+        {
+            using (var form = new LoginForm { LoginAttempsLeft = attemptsLeft })
+            {
+                if (form.ShowDialog(this) != DialogResult.OK)
+                {
+                    Disconnect();
+                    ShowStatus(Resources.LoginCanceled, MessageStatus.Fail);
+                    return;
+                }
+                var keyword = form.Keyword;
+                ShowStatus(Resources.TryingToLogin, MessageStatus.Regular);
+                RunOnPort(() =>
+                {
+                    byte left;
+                    var loggedIn = _port.Login(keyword, out left);
+                    Ui(() =>
+                    {
+                        if (loggedIn == true)
+                        {
+                            ShowStatus(Resources.LoginSuccessful, MessageStatus.Success);
+                            Connected(device);
+                        }
+                        else if (loggedIn == false && left > 0)
+                        {
+                            ShowStatus(string.Format(Resources.LoginFailedFormat, left), MessageStatus.Fail);
+                            AskKeyword(device, left);
+                        }
+                        else
+                        {
+                            Disconnect();
+                            ShowStatus(loggedIn == null ? Resources.LoginTimeout : string.Format(Resources.LoginFailedFormat, left), MessageStatus.Fail);
+                        }
+                    });
+                });
+            }
+        }
+
+        /// <summary>
+        /// Asks for the SIM PIN when the SIM card waits for it.
+        /// </summary>
+        private void CheckSimPin()
+        {
+            RunOnPort(() =>
+            {
+                var state = _port.GetSimPinState();
+                Ui(() =>
+                {
+                    if (state == PinState.Accepted)
+                        return;
+                    if (state != PinState.Required)
+                    {
+                        ShowStatus(state.ToString(), state == PinState.Warning ? MessageStatus.Warning : MessageStatus.Regular);
+                        return;
+                    }
+                    using (var form = new SimPinForm())
+                    {
+                        if (form.ShowDialog(this) != DialogResult.OK)
+                            return;
+                        var pin = form.Pin;
+                        RunOnPort(() =>
+                        {
+                            var answer = _port.EnterSimPin(pin);
+                            Ui(() => ShowStatus(answer ?? Resources.Timeout, answer == "OK" ? MessageStatus.Success : MessageStatus.Fail));
+                        });
+                    }
                 });
             });
         }
 
         private void Connected(OnlyDeviceFoundEventArgs device)
         {
+            _device = device;
             profileInfoPanel.IMEI = device.Imei;
             profileInfoPanel.Version = device.FirmwareVersion.ToString();
             profileInfoPanel.HardwareVersion = _port.HardwareRevision.Name;
@@ -254,10 +383,12 @@ namespace FM11YXConfigurator
                 ShowStatus(string.Format(Resources.SuccessDeviceFoundAndConnectedFormat, device.PortName, device.Imei,
                     device.FirmwareVersion, _port.HardwareRevision.Name), MessageStatus.Success);
             UpdateDeviceCommands();
+            CheckSimPin();
         }
 
         internal void Disconnect()
         {
+            _device = null;
             _port.Disconnect();
             profileInfoPanel.Clear();
             ConfigControlManager.Instance.SetHardwareRevision(HardwareRevision.Default);
@@ -305,7 +436,7 @@ namespace FM11YXConfigurator
         /// </summary>
         internal void WriteProfile()
         {
-            if (_port.Device == null)
+            if (_device == null)
             {
                 ShowStatus(Resources.PortNotOpened, MessageStatus.Fail);
                 return;
@@ -388,7 +519,7 @@ namespace FM11YXConfigurator
 
         private void periodicInfoTimer_Tick(object sender, EventArgs e)
         {
-            if (_busy || _port.Device == null)
+            if (_busy || _device == null)
                 return;
             RunOnPort(() =>
             {
@@ -445,10 +576,10 @@ namespace FM11YXConfigurator
         {
             connectToolStripButton.Text = _port.IsOpen ? Resources.Disconnect : Resources.Connect;
             connectToolStripButton.Enabled = !_busy;
-            resetToolStripButton.Enabled = readProfileToolStripButton.Enabled = saveListingToolStripButton.Enabled = !_busy && _port.Device != null;
+            resetToolStripButton.Enabled = readProfileToolStripButton.Enabled = saveListingToolStripButton.Enabled = !_busy && _device != null;
             writeProfileToolStripButton.Enabled = !_busy;
-            periodicInfoTimer.Enabled = _port.Device != null;
-            if (_port.Device == null)
+            periodicInfoTimer.Enabled = _device != null;
+            if (_device == null)
                 infoToolStripStatusLabel.Text = string.Empty;
         }
 

@@ -26,6 +26,9 @@ namespace FM11YXConfigurator.Protocol
 
         private static readonly Regex IdRegex = new Regex(@"id:(?<imei>\d+);hash:(?<hash>[0-9A-F]*);login:(?<counter>\d+)" + Constants.ResponsePacketEndToken);
         private static readonly Regex HardwareRegex = new Regex(@"hw:(?<hw>[^\r\n]+)" + Constants.ResponsePacketEndToken);
+        private static readonly Regex CodeRegex = new Regex(@"code:(?<code>\w+)" + Constants.ResponsePacketEndToken);
+        private static readonly Regex UnlockRegex = new Regex(@"unlock:(?<result>ok|fail)" + Constants.ResponsePacketEndToken);
+        private static readonly Regex LoginRegex = new Regex(@"login:(?<result>ok|fail);left:(?<left>\d+)" + Constants.ResponsePacketEndToken);
         private static readonly Regex FlashRegex = new Regex(@"\[PARAM\.PARSER\]->FLASH processed" + Constants.ResponsePacketEndToken);
         private static readonly Regex InfoRegex = new Regex(@"info:profile:(?<profile>\d+);code:(?<code>[^\r\n]*)" + Constants.ResponsePacketEndToken);
         private static readonly Regex ListingEndRegex = new Regex(@"getcfg:configuration end" + Constants.ResponsePacketEndToken);
@@ -65,11 +68,6 @@ namespace FM11YXConfigurator.Protocol
             get { return _port != null && _port.IsOpen; }
         }
 
-        /// <summary>
-        /// The device found on the open port, null while none is.
-        /// </summary>
-        public OnlyDeviceFoundEventArgs Device { get; private set; }
-
         public HardwareRevision HardwareRevision { get; private set; }
 
         /// <summary>
@@ -95,9 +93,9 @@ namespace FM11YXConfigurator.Protocol
                 var counter = byte.Parse(id.Groups["counter"].Value, Globalization.FormatProvider);
                 var security = ConfiguratorSecurity.GetSecurityStatus(imei, version.FirmwareVersion, id.Groups["hash"].Value, counter);
                 HardwareRevision = new HardwareRevision(hardware.Groups["hw"].Value);
-                Device = new OnlyDeviceFoundEventArgs(true, portName, imei, version.FirmwareVersion, security, security == SecurityState.Secured, counter);
+                var device = new OnlyDeviceFoundEventArgs(true, portName, imei, version.FirmwareVersion, security, security == SecurityState.Secured, counter);
                 OnDeviceFound(true);
-                return Device;
+                return device;
             }
             catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is InvalidOperationException || ex is ArgumentException)
             {
@@ -107,7 +105,7 @@ namespace FM11YXConfigurator.Protocol
         }
 
         /// <summary>
-        /// Closes the port; the device is forgotten.
+        /// Closes the port.
         /// </summary>
         public void Disconnect()
         {
@@ -124,7 +122,6 @@ namespace FM11YXConfigurator.Protocol
                 _readThread.Join(1000);
             _port = null;
             _readThread = null;
-            Device = null;
             _closing = false;
         }
 
@@ -138,6 +135,60 @@ namespace FM11YXConfigurator.Protocol
                 return null;
             var restarted = WaitFor(s => new ResetDeviceResponse(s), restartTimeout);
             return restarted == null ? null : restarted.Response;
+        }
+
+        /// <summary>
+        /// The code of a locked device, from which its unlock key is made; null without an
+        /// answer.
+        /// </summary>
+        public string GetUnlockCode()
+        {
+            var code = AskLine(new CodeRequest(), CodeRegex);
+            return code == null ? null : code.Groups["code"].Value;
+        }
+
+        /// <summary>
+        /// Sends the unlock key; true when the device took it.
+        /// </summary>
+        public bool Unlock(string key)
+        {
+            var result = AskLine(new UnlockRequest(key), UnlockRegex);
+            return result != null && result.Groups["result"].Value == "ok";
+        }
+
+        /// <summary>
+        /// Logs in with the keyword: true when taken, false when refused (attemptsLeft says how
+        /// many remain), null when the device did not answer (a login timeout).
+        /// </summary>
+        public bool? Login(string keyword, out byte attemptsLeft)
+        {
+            attemptsLeft = 0;
+            var result = AskLine(new LoginRequest(keyword), LoginRegex);
+            if (result == null)
+            {
+                OnTimeout(TimeoutReason.LoginFailed);
+                return null;
+            }
+            attemptsLeft = byte.Parse(result.Groups["left"].Value, Globalization.FormatProvider);
+            return result.Groups["result"].Value == "ok";
+        }
+
+        /// <summary>
+        /// Whether the SIM card waits for its PIN.
+        /// </summary>
+        public PinState GetSimPinState()
+        {
+            var response = Ask(new SimPinRequest(), s => new SimPinResponse(s));
+            return response == null ? PinState.Unknow : response.PinState;
+        }
+
+        /// <summary>
+        /// Sends the SIM PIN; returns what the device said of it, null without an answer.
+        /// </summary>
+        public string EnterSimPin(string pin)
+        {
+            var response = Ask(new SimPinRegRequest(pin), s => new SimPinRegResponse(s));
+            return response == null ? null : response.Response;
         }
 
         /// <summary>

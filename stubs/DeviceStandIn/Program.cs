@@ -22,7 +22,7 @@ namespace DeviceStandIn
             var options = new Dictionary<string, string>
             {
                 { "--port", "/dev/ttyUSB0" }, { "--imei", "356307042441013" }, { "--firmware", "01.05.07" },
-                { "--hardware", "GGG NO BAT 1Wire" }
+                { "--hardware", "GGG NO BAT 1Wire" }, { "--keyword", "" }, { "--login-counter", "3" }, { "--sim-pin", "" }
             };
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
@@ -79,6 +79,8 @@ namespace DeviceStandIn
         private Dictionary<string, string> _flashSections;
         private List<string> _flashSmsEvents;
         private int _smsEventIndex;
+        private int _loginCounter;
+        private bool _simPinEntered;
 
         public Device(Dictionary<string, string> options, Action<byte[]> send)
         {
@@ -91,6 +93,7 @@ namespace DeviceStandIn
             Store("P:Version:Ver:" + options["--firmware"]);
             _flashSections = new Dictionary<string, string>(_sections);
             _flashSmsEvents = new List<string>(_smsEvents);
+            _loginCounter = int.Parse(options["--login-counter"]);
         }
 
         public void Receive(byte[] data, int count)
@@ -127,6 +130,26 @@ namespace DeviceStandIn
                 return;
             }
             _smsEventIndex = 0;
+            if (request.StartsWith(":CFG_Login:"))
+            {
+                // A wrong keyword costs an attempt; with none left the device is locked.
+                var taken = _loginCounter > 0 && request.Substring(":CFG_Login:".Length) == _options["--keyword"];
+                if (!taken && _loginCounter > 0) _loginCounter--;
+                Answer(string.Format("login:{0};left:{1}", taken ? "ok" : "fail", _loginCounter));
+                return;
+            }
+            if (request.StartsWith(":CFG_Unlock:"))
+            {
+                // The unlock key is made by the maker's service: the stand-in takes none.
+                Answer("unlock:fail");
+                return;
+            }
+            if (request.StartsWith(":simpin_reg:"))
+            {
+                _simPinEntered = request.Substring(":simpin_reg:".Length) == _options["--sim-pin"];
+                Answer("[SIMPIN]->" + (_simPinEntered ? "OK" : "WRONG PIN"));
+                return;
+            }
             if (request.StartsWith("P:get_profile"))
             {
                 foreach (var packet in ProfilePackets(request.Substring("P:get_profile".Length)))
@@ -153,7 +176,13 @@ namespace DeviceStandIn
                     Answer("version:" + _options["--firmware"]);
                     break;
                 case ".id":
-                    Answer(string.Format("id:{0};hash:{1};login:{2}", _options["--imei"], Hash(), 3));
+                    Answer(string.Format("id:{0};hash:{1};login:{2}", _options["--imei"], Hash(), _loginCounter));
+                    break;
+                case ":CFG_Gen:":
+                    Answer("code:" + Sha1(_options["--imei"]).Substring(0, 8));
+                    break;
+                case ":simpin_stt:":
+                    Answer("[SIMPIN.STATE]:" + (_options["--sim-pin"] == "" || _simPinEntered ? "WORKING,REGISTERED" : "NEED PIN"));
                     break;
                 case ".get_hw":
                     Answer("hw:" + _options["--hardware"]);
@@ -215,11 +244,16 @@ namespace DeviceStandIn
 
         /// <summary>
         /// With no keyword set the device reports the hash of its IMEI and firmware number, which
-        /// the configurator reads as unsecured.
+        /// the configurator reads as unsecured; with one, the hash of the keyword.
         /// </summary>
         private string Hash()
         {
-            var text = _options["--imei"] + _options["--firmware"].Substring(0, 2);
+            var keyword = _options["--keyword"];
+            return Sha1(keyword == "" ? _options["--imei"] + _options["--firmware"].Substring(0, 2) : keyword);
+        }
+
+        private static string Sha1(string text)
+        {
             return string.Concat(new SHA1Managed().ComputeHash(Encoding.ASCII.GetBytes(text)).Select(b => b.ToString("X2")));
         }
     }
