@@ -40,6 +40,7 @@ namespace FM11YXConfigurator
             this.readProfileToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.writeProfileToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.saveListingToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.readRecordsToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.infoToolStripStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.periodicInfoTimer = new System.Windows.Forms.Timer();
             this.profileInfoPanel = new FM11YXConfigurator.Configuration.ProfileInfoPanelUserControl();
@@ -65,7 +66,8 @@ namespace FM11YXConfigurator
             this.readProfileToolStripButton,
             this.writeProfileToolStripButton,
             this.resetToolStripButton,
-            this.saveListingToolStripButton});
+            this.saveListingToolStripButton,
+            this.readRecordsToolStripButton});
             this.mainToolStrip.Name = "mainToolStrip";
             // 
             // loadDefaultToolStripButton
@@ -121,6 +123,12 @@ namespace FM11YXConfigurator
             resources.ApplyResources(this.saveListingToolStripButton, "saveListingToolStripButton");
             this.saveListingToolStripButton.Name = "saveListingToolStripButton";
             this.saveListingToolStripButton.Click += new System.EventHandler(this.saveListingToolStripButton_Click);
+            // 
+            // readRecordsToolStripButton
+            // 
+            resources.ApplyResources(this.readRecordsToolStripButton, "readRecordsToolStripButton");
+            this.readRecordsToolStripButton.Name = "readRecordsToolStripButton";
+            this.readRecordsToolStripButton.Click += new System.EventHandler(this.readRecordsToolStripButton_Click);
             // 
             // periodicInfoTimer
             // 
@@ -199,6 +207,7 @@ namespace FM11YXConfigurator
         private System.Windows.Forms.ToolStripButton readProfileToolStripButton;
         private System.Windows.Forms.ToolStripButton writeProfileToolStripButton;
         private System.Windows.Forms.ToolStripButton saveListingToolStripButton;
+        private System.Windows.Forms.ToolStripButton readRecordsToolStripButton;
         private System.Windows.Forms.ToolStripStatusLabel infoToolStripStatusLabel;
         private System.Windows.Forms.Timer periodicInfoTimer;
         private FM11YXConfigurator.Configuration.ProfileInfoPanelUserControl profileInfoPanel;

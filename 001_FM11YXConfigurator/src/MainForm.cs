@@ -576,7 +576,8 @@ namespace FM11YXConfigurator
         {
             connectToolStripButton.Text = _port.IsOpen ? Resources.Disconnect : Resources.Connect;
             connectToolStripButton.Enabled = !_busy;
-            resetToolStripButton.Enabled = readProfileToolStripButton.Enabled = saveListingToolStripButton.Enabled = !_busy && _device != null;
+            resetToolStripButton.Enabled = readProfileToolStripButton.Enabled = saveListingToolStripButton.Enabled =
+                readRecordsToolStripButton.Enabled = !_busy && _device != null;
             writeProfileToolStripButton.Enabled = !_busy;
             periodicInfoTimer.Enabled = _device != null;
             if (_device == null)
@@ -612,6 +613,21 @@ namespace FM11YXConfigurator
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                     SaveConfigurationListing(dialog.FileName);
             }
+        }
+
+        private void readRecordsToolStripButton_Click(object sender, EventArgs e)
+        {
+            ShowStatus(Resources.GettingRecordsInfo, MessageStatus.Regular);
+            _busy = true;
+            UpdateDeviceCommands();
+            var form = new ReadRecordsForm();
+            form.FormClosed += (s, a) =>
+            {
+                _busy = false;
+                UpdateDeviceCommands();
+                form.Dispose();
+            };
+            form.Show(this);
         }
 
         private void resetToolStripButton_Click(object sender, EventArgs e)

@@ -4,7 +4,7 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using FM11YXConfigurator.Protocol;
-using MainSpace.Common;
+using FmEventArgs = FM11YXConfigurator.Protocol.FmEventArgs;
 using Jalterex.IO;
 
 namespace FM11YXConfigurator

@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using FM11YXConfigurator.Common;
+using FM11YXConfigurator.Common.YModem;
 using FM11YXConfigurator.Protocol.FmEventArgs;
 using FM11YXConfigurator.Protocol.Parsing;
 using FM11YXConfigurator.Protocol.Requesting;
@@ -29,6 +31,8 @@ namespace FM11YXConfigurator.Protocol
         private static readonly Regex CodeRegex = new Regex(@"code:(?<code>\w+)" + Constants.ResponsePacketEndToken);
         private static readonly Regex UnlockRegex = new Regex(@"unlock:(?<result>ok|fail)" + Constants.ResponsePacketEndToken);
         private static readonly Regex LoginRegex = new Regex(@"login:(?<result>ok|fail);left:(?<left>\d+)" + Constants.ResponsePacketEndToken);
+        private static readonly Regex RecordsInfoRegex = new Regex(@"records_info:(?<blocks>-?\d+);imei:(?<imei>\d*)" + Constants.ResponsePacketEndToken);
+        private static readonly Regex RecordRegex = new Regex(@"record:(?<number>\d+);(?<data>[0-9A-F]*);(?<crc>[0-9A-F]{4})" + Constants.ResponsePacketEndToken);
         private static readonly Regex FlashRegex = new Regex(@"\[PARAM\.PARSER\]->FLASH processed" + Constants.ResponsePacketEndToken);
         private static readonly Regex InfoRegex = new Regex(@"info:profile:(?<profile>\d+);code:(?<code>[^\r\n]*)" + Constants.ResponsePacketEndToken);
         private static readonly Regex ListingEndRegex = new Regex(@"getcfg:configuration end" + Constants.ResponsePacketEndToken);
@@ -57,6 +61,18 @@ namespace FM11YXConfigurator.Protocol
         public event EventHandler<GpsSerialPortErrorEventArgs> Error;
 
         public event EventHandler<TimeoutEventArgs> Timeout;
+
+        public event EventHandler<RecordsInfoEventArgs> RecordsInfoReceived;
+
+        /// <summary>
+        /// One block of records; raised from the reading's own thread.
+        /// </summary>
+        public event EventHandler<RecordsDataReceivedEventArgs> RecordsDataReceived;
+
+        /// <summary>
+        /// Set to end a records reading after the block being received.
+        /// </summary>
+        public bool AbortRerodsReading { get; set; }
 
         public string PortName
         {
@@ -289,6 +305,61 @@ namespace FM11YXConfigurator.Protocol
             return null;
         }
 
+        /// <summary>
+        /// Reads the device's records on a thread of its own: first how many blocks it holds
+        /// (RecordsInfoReceived), then each block (RecordsDataReceived), acknowledged as it passed
+        /// its CRC check or not, until the last one or until AbortRerodsReading is set.
+        /// </summary>
+        public void ReadRecords()
+        {
+            new Thread(() =>
+            {
+                try
+                {
+                    ReadRecordBlocks();
+                }
+                catch (Exception ex) when (ex is IOException || ex is InvalidOperationException)
+                {
+                    OnError(ex);
+                }
+            }) { IsBackground = true, Name = "Records" }.Start();
+        }
+
+        private void ReadRecordBlocks()
+        {
+            var info = AskLine(new RecordsInfoRequest(), RecordsInfoRegex);
+            if (info == null)
+                return;
+            var blocks = int.Parse(info.Groups["blocks"].Value, Globalization.FormatProvider);
+            var recordsInfoReceived = RecordsInfoReceived;
+            if (recordsInfoReceived != null)
+                recordsInfoReceived(this, new RecordsInfoEventArgs(blocks, info.Groups["imei"].Value));
+            if (blocks <= 0)
+                return;
+
+            lock (_received) _received.Clear();
+            Send(new RecordsUploadRequest());
+            for (int number = 1; number <= blocks; number++)
+            {
+                var block = WaitLine(RecordRegex, AnswerTimeout);
+                if (block == null)
+                    return;
+                var hex = block.Groups["data"].Value;
+                var data = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
+                var crc = data.Aggregate((ushort)0, (c, b) => CRC16.UpdateCRC(c, b));
+                var passed = crc.ToString("X4") == block.Groups["crc"].Value && block.Groups["number"].Value == number.ToString(Globalization.FormatProvider);
+                var recordsDataReceived = RecordsDataReceived;
+                if (recordsDataReceived != null)
+                    recordsDataReceived(this, new RecordsDataReceivedEventArgs(number, data, passed));
+                if (AbortRerodsReading)
+                {
+                    Send(new RecordsUploadAbortRequest());
+                    return;
+                }
+                Send(new RecordsUploadAck(passed));
+            }
+        }
+
         internal void Send(IRequestPacket request)
         {
             Send(Encoding.ASCII.GetBytes(request.Request));
@@ -314,7 +385,14 @@ namespace FM11YXConfigurator.Protocol
 
         internal Match AskLine(IRequestPacket request, Regex answer, int timeout = AnswerTimeout)
         {
-            var response = Ask(request, s => new ResponsePacketBase(answer, s), timeout);
+            lock (_received) _received.Clear();
+            Send(request);
+            return WaitLine(answer, timeout);
+        }
+
+        internal Match WaitLine(Regex answer, int timeout)
+        {
+            var response = WaitFor(s => new ResponsePacketBase(answer, s), timeout);
             return response == null ? null : answer.Match(response.Response);
         }
 

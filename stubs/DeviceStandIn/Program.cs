@@ -22,7 +22,8 @@ namespace DeviceStandIn
             var options = new Dictionary<string, string>
             {
                 { "--port", "/dev/ttyUSB0" }, { "--imei", "356307042441013" }, { "--firmware", "01.05.07" },
-                { "--hardware", "GGG NO BAT 1Wire" }, { "--keyword", "" }, { "--login-counter", "3" }, { "--sim-pin", "" }
+                { "--hardware", "GGG NO BAT 1Wire" }, { "--keyword", "" }, { "--login-counter", "3" }, { "--sim-pin", "" },
+                { "--records", "0" }
             };
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
@@ -81,6 +82,7 @@ namespace DeviceStandIn
         private int _smsEventIndex;
         private int _loginCounter;
         private bool _simPinEntered;
+        private int _recordBlock;
 
         public Device(Dictionary<string, string> options, Action<byte[]> send)
         {
@@ -166,6 +168,20 @@ namespace DeviceStandIn
                 case ".info":
                     Answer("info:profile:1;code:" + _options["--firmware"]);
                     break;
+                case "f:get_records_info":
+                    Answer(string.Format("records_info:{0};imei:{1}", _options["--records"], _options["--imei"]));
+                    break;
+                case "f:upload_records":
+                    _recordBlock = 0;
+                    SendRecordBlock();
+                    break;
+                case "f:upload_ok":
+                case "f:upload_nok":
+                    SendRecordBlock();
+                    break;
+                case "f:upload_abort":
+                    _recordBlock = int.MaxValue;
+                    break;
                 case ".getcfg":
                     Listing();
                     break;
@@ -196,6 +212,21 @@ namespace DeviceStandIn
                     Answer("Unknown command");
                     break;
             }
+        }
+
+        /// <summary>
+        /// The next block of records, 256 bytes made from its number, with its CRC; half a
+        /// second apart, as a device reading its flash.
+        /// </summary>
+        private void SendRecordBlock()
+        {
+            if (_recordBlock >= int.Parse(_options["--records"]))
+                return;
+            _recordBlock++;
+            var data = Enumerable.Range(0, 256).Select(i => (byte)(_recordBlock * 31 + i * 7)).ToArray();
+            var crc = data.Aggregate((ushort)0, (c, b) => FM11YXConfigurator.Common.YModem.CRC16.UpdateCRC(c, b));
+            Thread.Sleep(500);
+            Answer(string.Format("record:{0};{1};{2:X4}", _recordBlock, string.Concat(data.Select(b => b.ToString("X2"))), crc));
         }
 
         private void Store(string packet)
