@@ -76,22 +76,22 @@ namespace FM11YXConfigurator
             MethodInvoker methodInvoker = () =>
             {
                 TransmissionState userState = (TransmissionState) e.UserState;
-                if (userState == TransmissionState.Sending)
+                if (userState == TransmissionState.TransmissionProgressChanged)
                 {
                     progressBar.Value = e.ProgressPercentage;
                     progressLabel.Text = string.Format(Property.FileTransmissionProgressFormat, e.ProgressPercentage);
                 }
                 else
                 {
-                    // Any state other than Sending is shown as text taken from the resource named
+                    // Any state other than TransmissionProgressChanged is shown as text taken from the resource named
                     // "TransmissionState_" followed by the numeric state value, for example
                     // TransmissionState_2.
                     InvokeAppendTextOutput(Property.ResourceManager.GetString(string.Format("TransmissionState_{0}",
                                                                                             (int) e.UserState)));
                 }
-                // Finished also passes through the text branch above, so its message is written
+                // FileTransmitted also passes through the text branch above, so its message is written
                 // before the controls are reset.
-                if (userState == TransmissionState.Finished)
+                if (userState == TransmissionState.FileTransmitted)
                 {
                     AfterSerialPortAction();
                 }

@@ -41,6 +41,7 @@ namespace FM11YXConfigurator
             this.writeProfileToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.saveListingToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.readRecordsToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.firmwareToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.infoToolStripStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.periodicInfoTimer = new System.Windows.Forms.Timer();
             this.profileInfoPanel = new FM11YXConfigurator.Configuration.ProfileInfoPanelUserControl();
@@ -67,7 +68,8 @@ namespace FM11YXConfigurator
             this.writeProfileToolStripButton,
             this.resetToolStripButton,
             this.saveListingToolStripButton,
-            this.readRecordsToolStripButton});
+            this.readRecordsToolStripButton,
+            this.firmwareToolStripButton});
             this.mainToolStrip.Name = "mainToolStrip";
             // 
             // loadDefaultToolStripButton
@@ -129,6 +131,12 @@ namespace FM11YXConfigurator
             resources.ApplyResources(this.readRecordsToolStripButton, "readRecordsToolStripButton");
             this.readRecordsToolStripButton.Name = "readRecordsToolStripButton";
             this.readRecordsToolStripButton.Click += new System.EventHandler(this.readRecordsToolStripButton_Click);
+            // 
+            // firmwareToolStripButton
+            // 
+            resources.ApplyResources(this.firmwareToolStripButton, "firmwareToolStripButton");
+            this.firmwareToolStripButton.Name = "firmwareToolStripButton";
+            this.firmwareToolStripButton.Click += new System.EventHandler(this.firmwareToolStripButton_Click);
             // 
             // periodicInfoTimer
             // 
@@ -208,6 +216,7 @@ namespace FM11YXConfigurator
         private System.Windows.Forms.ToolStripButton writeProfileToolStripButton;
         private System.Windows.Forms.ToolStripButton saveListingToolStripButton;
         private System.Windows.Forms.ToolStripButton readRecordsToolStripButton;
+        private System.Windows.Forms.ToolStripButton firmwareToolStripButton;
         private System.Windows.Forms.ToolStripStatusLabel infoToolStripStatusLabel;
         private System.Windows.Forms.Timer periodicInfoTimer;
         private FM11YXConfigurator.Configuration.ProfileInfoPanelUserControl profileInfoPanel;

@@ -577,7 +577,7 @@ namespace FM11YXConfigurator
             connectToolStripButton.Text = _port.IsOpen ? Resources.Disconnect : Resources.Connect;
             connectToolStripButton.Enabled = !_busy;
             resetToolStripButton.Enabled = readProfileToolStripButton.Enabled = saveListingToolStripButton.Enabled =
-                readRecordsToolStripButton.Enabled = !_busy && _device != null;
+                readRecordsToolStripButton.Enabled = firmwareToolStripButton.Enabled = !_busy && _device != null;
             writeProfileToolStripButton.Enabled = !_busy;
             periodicInfoTimer.Enabled = _device != null;
             if (_device == null)
@@ -628,6 +628,21 @@ namespace FM11YXConfigurator
                 form.Dispose();
             };
             form.Show(this);
+        }
+
+        private void firmwareToolStripButton_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new OpenFileDialog { Title = Resources.BinFile, Filter = string.Format(Resources.FlashFilesFilterFormat, Resources.BinFileFilter) })
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                    return;
+                _busy = true;
+                UpdateDeviceCommands();
+                using (var form = new FileTransmissionForm(dialog.FileName))
+                    form.ShowDialog(this);
+                _busy = false;
+                UpdateDeviceCommands();
+            }
         }
 
         private void resetToolStripButton_Click(object sender, EventArgs e)

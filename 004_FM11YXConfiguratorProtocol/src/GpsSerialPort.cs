@@ -33,6 +33,9 @@ namespace FM11YXConfigurator.Protocol
         private static readonly Regex LoginRegex = new Regex(@"login:(?<result>ok|fail);left:(?<left>\d+)" + Constants.ResponsePacketEndToken);
         private static readonly Regex RecordsInfoRegex = new Regex(@"records_info:(?<blocks>-?\d+);imei:(?<imei>\d*)" + Constants.ResponsePacketEndToken);
         private static readonly Regex RecordRegex = new Regex(@"record:(?<number>\d+);(?<data>[0-9A-F]*);(?<crc>[0-9A-F]{4})" + Constants.ResponsePacketEndToken);
+        private static readonly Regex BootModeRegex = new Regex(@"UART boot mode ready" + Constants.ResponsePacketEndToken);
+        private const int TransferTimeout = 10000;
+        private const int PacketTries = 10;
         private static readonly Regex FlashRegex = new Regex(@"\[PARAM\.PARSER\]->FLASH processed" + Constants.ResponsePacketEndToken);
         private static readonly Regex InfoRegex = new Regex(@"info:profile:(?<profile>\d+);code:(?<code>[^\r\n]*)" + Constants.ResponsePacketEndToken);
         private static readonly Regex ListingEndRegex = new Regex(@"getcfg:configuration end" + Constants.ResponsePacketEndToken);
@@ -61,6 +64,8 @@ namespace FM11YXConfigurator.Protocol
         public event EventHandler<GpsSerialPortErrorEventArgs> Error;
 
         public event EventHandler<TimeoutEventArgs> Timeout;
+
+        public event EventHandler<FileTransmissionEventArgs> FileTransmissionProgressChanged;
 
         public event EventHandler<RecordsInfoEventArgs> RecordsInfoReceived;
 
@@ -323,6 +328,96 @@ namespace FM11YXConfigurator.Protocol
                     OnError(ex);
                 }
             }) { IsBackground = true, Name = "Records" }.Start();
+        }
+
+        /// <summary>
+        /// Sends a firmware file on a thread of its own: the device is put in UART boot mode, then
+        /// the file goes by YModem (each packet sent again on NACK, the transfer ended by CAN),
+        /// with progress in FileTransmissionProgressChanged.
+        /// </summary>
+        public void SendFile(string fileName)
+        {
+            new Thread(() =>
+            {
+                try
+                {
+                    if (!IsOpen)
+                    {
+                        OnDeviceFound(false);
+                        return;
+                    }
+                    SendFileByYModem(PacketBuilder.BuildFromFile(fileName));
+                }
+                catch (Exception ex)
+                {
+                    _log.Error("File transmission", ex);
+                    OnError(ex);
+                }
+            }) { IsBackground = true, Name = "File transmission" }.Start();
+        }
+
+        private void SendFileByYModem(IList<Packet> packets)
+        {
+            if (AskLine(new UartBootModeSetRequest(), BootModeRegex) == null)
+                return;
+            OnFileTransmission(0, TransmissionState.UARTBootModeEntered);
+            if (!WaitForByte(SpecialSymbols.C))
+                return;
+            OnFileTransmission(0, TransmissionState.TransmissionStarted);
+            // The header packet is answered by ACK and then C; the data packets by ACK.
+            if (!SendPacket(packets[0].Buffer) || !WaitForByte(SpecialSymbols.C))
+                return;
+            for (int i = 1; i < packets.Count - 1; i++)
+            {
+                if (!SendPacket(packets[i].Buffer))
+                    return;
+                OnFileTransmission(100 * i / (packets.Count - 2), TransmissionState.TransmissionProgressChanged);
+            }
+            // EOT ends the data; the empty closing packet ends the session.
+            if (!SendPacket(new[] { (byte)SpecialSymbols.EOT }) || !WaitForByte(SpecialSymbols.C) || !SendPacket(packets[packets.Count - 1].Buffer))
+                return;
+            OnFileTransmission(100, TransmissionState.TransmissionEnded);
+            OnFileTransmission(100, TransmissionState.FileTransmitted);
+        }
+
+        /// <summary>
+        /// Sends a packet until the device ACKs it; false after a timeout or too many NACKs.
+        /// </summary>
+        private bool SendPacket(byte[] packet)
+        {
+            for (int tries = 0; tries < PacketTries; tries++)
+            {
+                lock (_received) _received.Clear();
+                Send(packet);
+                var answer = ReadByte(DateTime.UtcNow.AddMilliseconds(TransferTimeout));
+                if (answer == (byte)SpecialSymbols.ACK)
+                    return true;
+                if (answer == (byte)SpecialSymbols.CAN)
+                    throw new IOException("The device cancelled the transmission.");
+                if (answer == -1)
+                    break;
+            }
+            OnTimeout(TimeoutReason.Unknow);
+            return false;
+        }
+
+        private bool WaitForByte(SpecialSymbols symbol)
+        {
+            var until = DateTime.UtcNow.AddMilliseconds(TransferTimeout);
+            int answer;
+            while ((answer = ReadByte(until)) != -1)
+            {
+                if (answer == (byte)symbol)
+                    return true;
+            }
+            OnTimeout(TimeoutReason.Unknow);
+            return false;
+        }
+
+        private void OnFileTransmission(int percentage, TransmissionState state)
+        {
+            var handler = FileTransmissionProgressChanged;
+            if (handler != null) handler(this, new FileTransmissionEventArgs(percentage, state));
         }
 
         private void ReadRecordBlocks()

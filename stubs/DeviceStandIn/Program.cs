@@ -23,7 +23,8 @@ namespace DeviceStandIn
             {
                 { "--port", "/dev/ttyUSB0" }, { "--imei", "356307042441013" }, { "--firmware", "01.05.07" },
                 { "--hardware", "GGG NO BAT 1Wire" }, { "--keyword", "" }, { "--login-counter", "3" }, { "--sim-pin", "" },
-                { "--records", "0" }
+                { "--records", "0" },
+                { "--firmware-dir", "/tmp" }
             };
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
@@ -83,6 +84,7 @@ namespace DeviceStandIn
         private int _loginCounter;
         private bool _simPinEntered;
         private int _recordBlock;
+        private BootLoader _boot;
 
         public Device(Dictionary<string, string> options, Action<byte[]> send)
         {
@@ -102,6 +104,12 @@ namespace DeviceStandIn
         {
             for (int i = 0; i < count; i++)
             {
+                if (_boot != null)
+                {
+                    if (!_boot.Receive(data[i]))
+                        _boot = null;
+                    continue;
+                }
                 _line.Append((char)data[i]);
                 if (_line.Length >= 2 && _line[_line.Length - 2] == '\r' && _line[_line.Length - 1] == '\n')
                 {
@@ -167,6 +175,10 @@ namespace DeviceStandIn
                     break;
                 case ".info":
                     Answer("info:profile:1;code:" + _options["--firmware"]);
+                    break;
+                case ".run_uart_boot_mode":
+                    Answer("UART boot mode ready");
+                    _boot = new BootLoader(_options["--firmware-dir"], _send);
                     break;
                 case "f:get_records_info":
                     Answer(string.Format("records_info:{0};imei:{1}", _options["--records"], _options["--imei"]));
@@ -286,6 +298,87 @@ namespace DeviceStandIn
         private static string Sha1(string text)
         {
             return string.Concat(new SHA1Managed().ComputeHash(Encoding.ASCII.GetBytes(text)).Select(b => b.ToString("X2")));
+        }
+    }
+
+    /// <summary>
+    /// The device in UART boot mode: receives a file by YModem, checking each packet's number
+    /// and CRC (NACK asks for it again), and keeps it in the firmware folder under its name.
+    /// </summary>
+    internal class BootLoader
+    {
+        private const byte SOH = 0x01, STX = 0x02, EOT = 0x04, ACK = 0x06, NACK = 0x15, C = 0x43;
+        private readonly string _folder;
+        private readonly Action<byte[]> _send;
+        private readonly List<byte> _packet = new List<byte>();
+        private readonly List<byte> _file = new List<byte>();
+        private string _name;
+        private int _size;
+        private byte _expected;
+        private bool _ended;
+
+        public BootLoader(string folder, Action<byte[]> send)
+        {
+            _folder = folder;
+            _send = send;
+            Send(C);
+        }
+
+        /// <summary>
+        /// Takes one byte; false once the session is over.
+        /// </summary>
+        public bool Receive(byte b)
+        {
+            if (_packet.Count == 0 && b == EOT)
+            {
+                Console.WriteLine("<- EOT");
+                _ended = true;
+                Send(ACK, C);
+                return true;
+            }
+            _packet.Add(b);
+            var length = _packet[0] == STX ? 1024 : 128;
+            if (_packet.Count < length + 5)
+                return true;
+
+            var number = _packet[1];
+            var data = _packet.GetRange(3, length).ToArray();
+            var crc = data.Aggregate((ushort)0, (c, d) => FM11YXConfigurator.Common.YModem.CRC16.UpdateCRC(c, d));
+            var valid = number == (byte)(255 - _packet[2]) && (_packet[length + 3] << 8 | _packet[length + 4]) == crc
+                && (number == _expected || _ended && number == 0);
+            Console.WriteLine("<- packet {0}: {1}", number, valid ? "ok" : "bad");
+            _packet.Clear();
+            if (!valid)
+            {
+                Send(NACK);
+                return true;
+            }
+            if (_ended)
+            {
+                System.IO.File.WriteAllBytes(System.IO.Path.Combine(_folder, _name), _file.Take(_size).ToArray());
+                Console.WriteLine("Firmware kept: {0} ({1} bytes)", System.IO.Path.Combine(_folder, _name), _size);
+                Send(ACK);
+                return false;
+            }
+            if (number == 0)
+            {
+                var header = Encoding.ASCII.GetString(data).Split('\0');
+                _name = System.IO.Path.GetFileName(header[0]);
+                _size = int.Parse(header[1]);
+                Send(ACK, C);
+            }
+            else
+            {
+                _file.AddRange(data);
+                Send(ACK);
+            }
+            _expected++;
+            return true;
+        }
+
+        private void Send(params byte[] data)
+        {
+            _send(data);
         }
     }
 }
