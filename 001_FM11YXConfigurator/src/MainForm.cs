@@ -102,7 +102,11 @@ namespace FM11YXConfigurator
         internal void SaveConfiguration(string fileName)
         {
             ConfigControlManager.Instance.CommitData();
-            var parameters = new ConfigParameterCreator(_profile).CreateConfigParameters();
+            WriteConfigurationFile(fileName, new ConfigParameterCreator(_profile).CreateConfigParameters());
+        }
+
+        private void WriteConfigurationFile(string fileName, IEnumerable<ConfigParameter> parameters)
+        {
             using (var stream = File.Create(fileName))
             using (var writer = new ConfigurationWriter(stream, CurrentDevice(), parameters))
             {
@@ -144,9 +148,9 @@ namespace FM11YXConfigurator
 
             var device = CurrentDevice();
             string moduleType, firmwareVersion;
-            if (!string.IsNullOrEmpty(device.ModuleType) && values.TryGetValue("MODULETYPE", out moduleType) && moduleType != device.ModuleType)
+            if (!string.IsNullOrEmpty(device.ModuleType) && values.TryGetValue("MODULETYPE", out moduleType) && moduleType != "" && moduleType != device.ModuleType)
                 return Fail(string.Format(Resources.ConfigurationFileModuleTypeRestriction_Format, moduleType, device.ModuleType));
-            if (!string.IsNullOrEmpty(device.FirmwareVersion) && values.TryGetValue("FIRMWAREVERSION", out firmwareVersion) && firmwareVersion != device.FirmwareVersion)
+            if (!string.IsNullOrEmpty(device.FirmwareVersion) && values.TryGetValue("FIRMWAREVERSION", out firmwareVersion) && firmwareVersion != "" && firmwareVersion != device.FirmwareVersion)
                 return Fail(string.Format(Resources.ConfigurationFileVersionRestrictions_Format, firmwareVersion, device.FirmwareVersion));
 
             var profile = new Profile();
@@ -503,15 +507,7 @@ namespace FM11YXConfigurator
                         reader.ReadToEnd();
                         parameters = reader.GetParameters();
                     }
-                    using (var stream = File.Create(fileName))
-                    using (var writer = new ConfigurationWriter(stream, CurrentDevice(), parameters))
-                    {
-                        writer.WriteHeader();
-                        writer.WriteStart();
-                        writer.WriteGlobals();
-                        writer.WriteProfile();
-                        writer.WriteEnd();
-                    }
+                    WriteConfigurationFile(fileName, parameters);
                     ShowStatus(Resources.GprsConfigurationReceived, MessageStatus.Success);
                 });
             });
