@@ -83,14 +83,14 @@ namespace FM11YXConfigurator
                 }
                 else
                 {
-                    // Any state other than TransmissionProgressChanged is shown as text taken from the resource named
-                    // "TransmissionState_" followed by the numeric state value, for example
-                    // TransmissionState_2.
+                    // Any state other than TransmissionProgressChanged is shown as text taken from
+                    // the resource named "TransmissionState_" followed by the numeric state value,
+                    // for example TransmissionState_3.
                     InvokeAppendTextOutput(Property.ResourceManager.GetString(string.Format("TransmissionState_{0}",
                                                                                             (int) e.UserState)));
                 }
-                // FileTransmitted also passes through the text branch above, so its message is written
-                // before the controls are reset.
+                // FileTransmitted also passes through the text branch above, so its message is
+                // written before the controls are reset.
                 if (userState == TransmissionState.FileTransmitted)
                 {
                     AfterSerialPortAction();

@@ -61,8 +61,8 @@ namespace FM11YXConfigurator.Configuration
 
 				var status = (IOStatus)Enum.ToObject(typeof(IOStatus), cnfioRow["Enable"]);
 
-				// Enabled costs the element's full Size, Disabled costs nothing, and any other status costs
-				// one byte.
+				// Enabled costs the element's full Size, Disabled costs nothing, and any other status
+				// costs one byte.
 				switch (status)
 				{
 					case IOStatus.Enabled:

@@ -94,18 +94,18 @@ namespace FM11YXConfigurator.Protocol
         private const string System_Reserved4_Column = "Reserved4";
         private const string System_Reserved5_Column = "Reserved5";
         /// <summary>
-        /// RemoteAccessPassword is stored in this column, so the column name says nothing about
+        /// System_String25 is stored in this column, so the column name says nothing about
         /// what the value holds.
         /// </summary>
         private const string System_String25_Column = "String25";
 
         private const string Record_Sort_Column = "SortMode";
         /// <summary>
-        /// RecordFetchingPeriod is stored under this column name.
+        /// Records_RefreshTimeout is stored under this column name.
         /// </summary>
         private const string Record_RefreshTMO_Column = "RefreshTimeout";
         /// <summary>
-        /// RecordConfirmationTimeout is stored under this column name.
+        /// Records_ResponseTimeout is stored under this column name.
         /// </summary>
         private const string Record_ServerResponseTimeout_Column = "ServerResponseTmo";
         private const string Record_MaxPacketSize_Column = "MaxPacketSize";
@@ -113,7 +113,7 @@ namespace FM11YXConfigurator.Protocol
         private const string Record_Reserved4_Column = "Reserved4";
 
         /// <summary>
-        /// GeofencingOverSpeedTolerance is stored under this column, despite the differing names.
+        /// Geofence_FrameBorderSize is stored under this column, despite the differing names.
         /// </summary>
         private const string Geofencing_FrameBorderSize_Column = "FrameBorderSize";
 
@@ -161,7 +161,7 @@ namespace FM11YXConfigurator.Protocol
 
         private const string SMS_Enable_Column = "SmsEnable";
         /// <summary>
-        /// SmsGprsOnOffTimeout is stored in this column.
+        /// GSM_SMS_TimeOut is stored in this column.
         /// </summary>
         private const string SMS_TimeOut_Column = "Timeout";
         private const string SMS_SmsLogin_Column = "SmsLogin";
@@ -188,11 +188,11 @@ namespace FM11YXConfigurator.Protocol
         private const string IO_HighLevel_Column = "HighLevel";
         private const string IO_LowLevel_Column = "LowLevel";
         /// <summary>
-        /// IoPortParameterEventAlertN is stored in this column.
+        /// IO_N_Operand is stored in this column.
         /// </summary>
         private const string IO_GenerateEvent_Column = "GenerateEvent";
         /// <summary>
-        /// IoPortParameterTimeoutN is stored in this column for each port row.
+        /// IO_N_AverageCounter is stored in this column for each port row.
         /// </summary>
         private const string IO_AvgCounter_Column = "AvgCounter";
 
@@ -202,7 +202,7 @@ namespace FM11YXConfigurator.Protocol
         private const string sModes_MinSavedRecords_Column = "MinSavedRecords";
         private const string sModes_SendPeriod_Column = "SendPeriod";
         /// <summary>
-        /// PackagePeriodRequestsPeriodWithScheduleN is stored in this column.
+        /// Modes_N_SendWeekTime is stored in this column.
         /// </summary>
         private const string sModes_SmsWeekTime_Column = "SmsWeekTime";
 
@@ -211,7 +211,7 @@ namespace FM11YXConfigurator.Protocol
         private const string Scenarios_MaxAccelerationForce_Column = "MaxAccelerationForce";
         private const string Scenarios_MaxBrakingForce_Column = "MaxBrakingForce";
         /// <summary>
-        /// MaximumForceOfCornering is stored in this column, whose value names an angle rather than
+        /// Scenarios_MaxAllowedCornering is stored in this column, whose value names an angle rather than
         /// a force.
         /// </summary>
         private const string Scenarios_MaxCorneringAngle_Column = "MaxCorneringAngle";
@@ -220,8 +220,7 @@ namespace FM11YXConfigurator.Protocol
         private const string Scenarios_Reserved2_Column = "Reserved2";
 
         /// <summary>
-        /// Every Auth_CardID entry points to this column, with the card number used as the row
-        /// index.
+        /// Every AuthorizedButtons entry points to this column; button N is in row N - 1.
         /// </summary>
         private const string IButtonList_IButtonId_Collumn = "IButtonId";
 
@@ -235,7 +234,7 @@ namespace FM11YXConfigurator.Protocol
         private const string SmsEvent_Eventnum_Column = "Eventnum";
         private const string SmsEvent_Enable_Column = "Enable";
         /// <summary>
-        /// RuleForEventSMSN is stored in this column.
+        /// SmsEvent_N_NumberIndex is stored in this column.
         /// </summary>
         private const string SmsEvent_NumberIndex_Column = "NumberIndex";
         private const string SmsEvent_Text_Column = "Text";
@@ -249,13 +248,13 @@ namespace FM11YXConfigurator.Protocol
         private const string SmsEventCurrentNumber_CurrentRowIndex_Column = "CurRowIndex";
 
         /// <summary>
-        /// DismissTowingDetection is mapped with the literal "DismissTS" for both table and column.
+        /// DismissTS is mapped with the literal "DismissTS" for both table and column.
         /// That literal equals these constants.
         /// </summary>
         private const string DismissTS_DismissTS_Column = "DismissTS";
 
         /// <summary>
-        /// IgnoreGPSInMovementSource is mapped with the literal "Gnss" for both table and column.
+        /// Gnss is mapped with the literal "Gnss" for both table and column.
         /// </summary>
         private const string Gnss_Gnss_Column = "Gnss";
 
@@ -295,7 +294,7 @@ namespace FM11YXConfigurator.Protocol
 
         /// <summary>
         /// Builds the full lookup table. The row numbers are zero-based indices. For example,
-        /// IoPortParameterEnable28 maps to row 28 of "IO", so the IO table must have at least 29
+        /// IO_28_Select maps to row 28 of "IO", so the IO table must have at least 29
         /// rows, or reading that row fails.
         /// </summary>
         private static Dictionary<GpsTcpParameterId, ParameterInfo> CreateMap()
