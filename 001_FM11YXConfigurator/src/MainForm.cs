@@ -60,7 +60,11 @@ namespace FM11YXConfigurator
             ConfigControlManager.Instance.SetHardwareRevision(HardwareRevision.Default);
             LoadDefaultProfile();
 
-            _port.Error += (s, e) => Ui(() => ConnectionLost(e.Error));
+            // The port closes itself when the line breaks; other errors leave it open.
+            _port.Error += (s, e) =>
+            {
+                if (!_port.IsOpen) Ui(() => ConnectionLost(e.Error));
+            };
             UpdateDeviceCommands();
         }
 
@@ -564,7 +568,7 @@ namespace FM11YXConfigurator
 
         private void Ui(Action action)
         {
-            if (!IsDisposed)
+            if (IsHandleCreated && !IsDisposed)
                 BeginInvoke(action);
         }
 
