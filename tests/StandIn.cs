@@ -10,9 +10,11 @@ namespace FM11YXConfigurator.Tests
     public sealed class StandIn : IDisposable
     {
         private readonly Process _process;
+        private readonly string _port;
 
         public StandIn(string port, params string[] options)
         {
+            _port = port;
             var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!Directory.Exists(Path.Combine(dir.FullName, "stubs")))
                 dir = dir.Parent;
@@ -34,6 +36,8 @@ namespace FM11YXConfigurator.Tests
             if (!_process.HasExited)
                 _process.Kill();
             _process.WaitForExit();
+            // A killed stand-in leaves its link, which a later pseudo-terminal would make live.
+            File.Delete(_port);
         }
     }
 }
