@@ -59,7 +59,8 @@ namespace FM11YXConfigurator.Protocol
         public event EventHandler<DeviceFoundEventArgs> DeviceFound;
 
         /// <summary>
-        /// The line to an open port broke; raised from the reading thread.
+        /// An error on the line: raised from the reading thread when the line broke (the port is
+        /// then closed), or from a records reading or file transmission that failed.
         /// </summary>
         public event EventHandler<GpsSerialPortErrorEventArgs> Error;
 
