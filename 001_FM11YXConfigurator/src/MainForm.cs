@@ -623,6 +623,8 @@ namespace FM11YXConfigurator
             var form = new ReadRecordsForm();
             form.FormClosed += (s, a) =>
             {
+                // The records form tells its own result.
+                ShowStatus(string.Empty, MessageStatus.Regular);
                 _busy = false;
                 UpdateDeviceCommands();
                 form.Dispose();
