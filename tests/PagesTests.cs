@@ -55,10 +55,32 @@ namespace FM11YXConfigurator.Tests
                         control.Text = (string)edit[2];
                 }
                 manager.CommitData();
+                form.Controls.Clear();
             }
 
             foreach (var edit in Edits)
                 Assert.Equal(edit[6], profile.Tables[(string)edit[3]].Rows[(int)edit[4]][(string)edit[5]]);
+        }
+
+        [Fact]
+        public void PageButtonOpensItsPageInMainForm()
+        {
+            using (var form = new MainForm())
+            {
+                form.Show();
+                var advanced = (Button)form.Controls.Find("advancedConfigurationButton", true).Single();
+                advanced.PerformClick();
+                var tree = (TreeView)form.Controls.Find("pagesTreeView", true).Single();
+                tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "IO");
+                var io = ConfigControlManager.Instance[typeof(IOUserControl)];
+                ((Button)io.Controls.Find("smsEventsNumbersButton", true).Single()).PerformClick();
+
+                Assert.Equal("SMS", tree.SelectedNode.Text);
+                Assert.Same(form, ConfigControlManager.Instance[typeof(SmsUserControl)].FindForm());
+                Assert.Null(io.Parent);
+                // The pages are shared and outlive the window.
+                ConfigControlManager.Instance[typeof(SmsUserControl)].Parent.Controls.Clear();
+            }
         }
 
         [Fact]

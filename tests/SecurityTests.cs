@@ -1,4 +1,9 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
 using FM11YXConfigurator.Common;
+using FM11YXConfigurator.Properties;
 using FM11YXConfigurator.Protocol;
 using Xunit;
 
@@ -19,6 +24,29 @@ namespace FM11YXConfigurator.Tests
             Assert.Equal(SecurityState.Secured, ConfiguratorSecurity.GetSecurityStatus(Imei, version, ConfiguratorSecurity.GetSHA1("secret"), 3));
             Assert.Equal(SecurityState.Locked, ConfiguratorSecurity.GetSecurityStatus(Imei, version, defaultHash, 0));
             Assert.Equal(SecurityState.UnknowIMEI, ConfiguratorSecurity.GetSecurityStatus("12345", version, defaultHash, 3));
+        }
+
+        [Fact]
+        public void MainFormDoesNotConnectADeviceWhoseImeiIsNotRead()
+        {
+            const string port = "/dev/ttyUSB95";
+            using (new StandIn(port, "--imei", "35630704244101", "--login-counter", "0"))
+            using (var form = new MainForm())
+            {
+                form.Show();
+                var combo = (ToolStripComboBox)((ToolStrip)form.Controls.Find("mainToolStrip", true).Single()).Items["portToolStripComboBox"];
+                combo.Items.Add(port);
+                combo.SelectedIndex = 0;
+                var status = ((StatusStrip)form.Controls.Find("mainStatusStrip", true).Single()).Items["statusToolStripStatusLabel"];
+                var expected = string.Format(Resources.CannotGetImeiTryAgainFormat, port);
+
+                form.Connect();
+                for (var until = DateTime.UtcNow.AddSeconds(10); status.Text != expected && DateTime.UtcNow < until; Thread.Sleep(10))
+                    Application.DoEvents();
+
+                Assert.Equal(expected, status.Text);
+                Assert.False(GpsSerialPort.Instance.IsOpen);
+            }
         }
 
         [Fact]

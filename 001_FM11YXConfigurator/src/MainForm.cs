@@ -31,7 +31,8 @@ namespace FM11YXConfigurator
         private readonly GpsSerialPort _port = GpsSerialPort.Instance;
         private Profile _profile;
         private OnlyDeviceFoundEventArgs _device;
-        private bool _busy;
+        // The device jobs still running; the device commands wait until none is.
+        private int _busy;
 
         public static MainForm Instance { get; private set; }
 
@@ -60,10 +61,11 @@ namespace FM11YXConfigurator
             ConfigControlManager.Instance.SetHardwareRevision(HardwareRevision.Default);
             LoadDefaultProfile();
 
-            // The port closes itself when the line breaks; other errors leave it open.
+            // The port closes itself when the line breaks; other errors leave it open, and a
+            // request on a port already lost tells nothing new.
             _port.Error += (s, e) =>
             {
-                if (!_port.IsOpen) Ui(() => ConnectionLost(e.Error));
+                if (!_port.IsOpen) Ui(() => { if (_device != null) ConnectionLost(e.Error); });
             };
             UpdateDeviceCommands();
         }
@@ -271,8 +273,12 @@ namespace FM11YXConfigurator
                     ShowStatus(string.Format(Resources.DeviceFoundIsKeywordProtectedFormat, device.PortName), MessageStatus.Warning);
                     AskKeyword(device, device.LoginCounter);
                     break;
-                default:
+                case SecurityState.Unsecured:
                     Connected(device);
+                    break;
+                default:
+                    Disconnect();
+                    ShowStatus(string.Format(Resources.CannotGetImeiTryAgainFormat, device.PortName), MessageStatus.Fail);
                     break;
             }
         }
@@ -519,7 +525,7 @@ namespace FM11YXConfigurator
 
         private void periodicInfoTimer_Tick(object sender, EventArgs e)
         {
-            if (_busy || _device == null)
+            if (_busy > 0 || _device == null)
                 return;
             RunOnPort(() =>
             {
@@ -547,7 +553,7 @@ namespace FM11YXConfigurator
         /// </summary>
         private void RunOnPort(Action work)
         {
-            _busy = true;
+            _busy++;
             UpdateDeviceCommands();
             ThreadPool.QueueUserWorkItem(_ =>
             {
@@ -561,7 +567,7 @@ namespace FM11YXConfigurator
                 }
                 finally
                 {
-                    Ui(() => { _busy = false; UpdateDeviceCommands(); });
+                    Ui(() => { _busy--; UpdateDeviceCommands(); });
                 }
             });
         }
@@ -575,10 +581,10 @@ namespace FM11YXConfigurator
         private void UpdateDeviceCommands()
         {
             connectToolStripButton.Text = _port.IsOpen ? Resources.Disconnect : Resources.Connect;
-            connectToolStripButton.Enabled = !_busy;
+            connectToolStripButton.Enabled = _busy == 0;
             resetToolStripButton.Enabled = readProfileToolStripButton.Enabled = saveListingToolStripButton.Enabled =
-                readRecordsToolStripButton.Enabled = firmwareToolStripButton.Enabled = !_busy && _device != null;
-            writeProfileToolStripButton.Enabled = !_busy;
+                readRecordsToolStripButton.Enabled = firmwareToolStripButton.Enabled = _busy == 0 && _device != null;
+            writeProfileToolStripButton.Enabled = _busy == 0;
             periodicInfoTimer.Enabled = _device != null;
             if (_device == null)
                 infoToolStripStatusLabel.Text = string.Empty;
@@ -618,14 +624,14 @@ namespace FM11YXConfigurator
         private void readRecordsToolStripButton_Click(object sender, EventArgs e)
         {
             ShowStatus(Resources.GettingRecordsInfo, MessageStatus.Regular);
-            _busy = true;
+            _busy++;
             UpdateDeviceCommands();
             var form = new ReadRecordsForm();
             form.FormClosed += (s, a) =>
             {
                 // The records form tells its own result.
                 ShowStatus(string.Empty, MessageStatus.Regular);
-                _busy = false;
+                _busy--;
                 UpdateDeviceCommands();
                 form.Dispose();
             };
@@ -638,11 +644,11 @@ namespace FM11YXConfigurator
             {
                 if (dialog.ShowDialog(this) != DialogResult.OK)
                     return;
-                _busy = true;
+                _busy++;
                 UpdateDeviceCommands();
                 using (var form = new FileTransmissionForm(dialog.FileName))
                     form.ShowDialog(this);
-                _busy = false;
+                _busy--;
                 UpdateDeviceCommands();
             }
         }
@@ -691,6 +697,32 @@ namespace FM11YXConfigurator
             if (description.Children.Count > 0)
                 description = description.Children[0];
             ShowPage(ConfigControlManager.Instance[description.ControlType]);
+        }
+
+        // The pages' buttons call these by name (InvokeMember) to open another page.
+        public void SwitchNavigationControlToIO()
+        {
+            pagesTreeView.SelectedNode = FindNode(pagesTreeView.Nodes, typeof(IOUserControl));
+        }
+
+        public void SwitchNavigationControlToIButton()
+        {
+            pagesTreeView.SelectedNode = FindNode(pagesTreeView.Nodes, typeof(IButtonListUserControl));
+        }
+
+        public void SwitchNavigationControlToSmsNumber()
+        {
+            pagesTreeView.SelectedNode = FindNode(pagesTreeView.Nodes, typeof(SmsUserControl));
+        }
+
+        private static TreeNode FindNode(TreeNodeCollection nodes, Type controlType)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                var found = ((ConfigControlDescription)node.Tag).ControlType == controlType ? node : FindNode(node.Nodes, controlType);
+                if (found != null) return found;
+            }
+            return null;
         }
 
         private void loadDefaultToolStripButton_Click(object sender, EventArgs e)
