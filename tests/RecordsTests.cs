@@ -11,19 +11,21 @@ namespace FM11YXConfigurator.Tests
     {
         private const string Port = "/dev/ttyUSB94";
 
-        private static List<RecordsDataReceivedEventArgs> Read(string records, int abortAfter, out int infoBlocks)
+        private static List<RecordsDataReceivedEventArgs> Read(string records, int abortAfter, int stopAfter, out int infoBlocks)
         {
             var port = GpsSerialPort.Instance;
             var blocks = new List<RecordsDataReceivedEventArgs>();
             var info = -2;
             using (var done = new ManualResetEventSlim())
-            using (new StandIn(Port, "--records", records))
+            using (var stopNow = new ManualResetEventSlim())
+            using (var standIn = new StandIn(Port, "--records", records))
             {
                 EventHandler<RecordsInfoEventArgs> onInfo = (s, e) => { info = e.DataBlocks; if (e.DataBlocks <= 0) done.Set(); };
                 EventHandler<RecordsDataReceivedEventArgs> onData = (s, e) =>
                 {
                     blocks.Add(e);
-                    port.AbortRerodsReading = blocks.Count == abortAfter;
+                    if (blocks.Count == abortAfter) port.AbortRerodsReading = true;
+                    if (blocks.Count == stopAfter) stopNow.Set();
                     if (port.AbortRerodsReading || e.DataBlockNumber == info) done.Set();
                 };
                 port.RecordsInfoReceived += onInfo;
@@ -31,8 +33,16 @@ namespace FM11YXConfigurator.Tests
                 Assert.NotNull(port.FindDevice(Port));
                 port.AbortRerodsReading = false;
                 port.ReadRecords();
+                if (stopAfter > 0)
+                {
+                    // Stopped after the block's acknowledgement, while the next one is awaited.
+                    Assert.True(stopNow.Wait(10000));
+                    Thread.Sleep(100);
+                    standIn.Dispose();
+                }
                 Assert.True(done.Wait(10000));
-                Thread.Sleep(200);
+                // The stand-in sends a block every 500 ms: one that should not come would be seen.
+                Thread.Sleep(1200);
                 port.RecordsInfoReceived -= onInfo;
                 port.RecordsDataReceived -= onData;
                 port.Disconnect();
@@ -45,7 +55,7 @@ namespace FM11YXConfigurator.Tests
         public void ReadsEveryBlockWithItsCheck()
         {
             int info;
-            var blocks = Read("3", 0, out info);
+            var blocks = Read("3", 0, 0, out info);
 
             Assert.Equal(3, info);
             Assert.Equal(new[] { 1, 2, 3 }, blocks.ConvertAll(b => b.DataBlockNumber));
@@ -57,9 +67,19 @@ namespace FM11YXConfigurator.Tests
         public void StopEndsReadingAndNoRecordsReadsNone()
         {
             int info;
-            Assert.Single(Read("3", 1, out info));
-            Assert.Empty(Read("0", 0, out info));
+            Assert.Single(Read("3", 1, 0, out info));
+            Assert.Empty(Read("0", 0, 0, out info));
             Assert.Equal(0, info);
+        }
+
+        [Fact]
+        public void StoppedDeviceEndsReadingWithAFailedBlock()
+        {
+            int info;
+            var blocks = Read("20", 0, 2, out info);
+
+            Assert.Equal(new[] { true, true, false }, blocks.ConvertAll(b => b.Success));
+            Assert.Equal(3, blocks[2].DataBlockNumber);
         }
     }
 }

@@ -42,6 +42,21 @@ namespace FM11YXConfigurator
             _port.AbortRerodsReading = true;
             _port.RecordsDataReceived -= _port_RecordsDataReceived;
             _port.RecordsInfoReceived -= _port_RecordsInfoReceived;
+            _port.Timeout -= _port_RecordsInfoNotReceived;
+            _port.Error -= _port_RecordsInfoNotReceived;
+        }
+
+        private void _port_RecordsInfoNotReceived(object sender, EventArgs e)
+        {
+            // Only a reading whose records info did not come ends here; a block that does not
+            // come ends it as a failed block. The form is closed first, so a second report finds
+            // it disposed.
+            BeginInvoke((MethodInvoker)(() =>
+            {
+                if (_dataBlocks != 0 || IsDisposed) return;
+                Close();
+                MessageBox.Show(Properties.Resources.Timeout, Properties.Resources.RecordsReadingAborted, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }));
         }
 
         void ReadRecordsForm_Load(object sender, EventArgs e)
@@ -51,6 +66,9 @@ namespace FM11YXConfigurator
             _port.AbortRerodsReading = false;
             if (SelectSaveFile())
             {
+                // Subscribed only now: a line lost while the file was chosen is not this reading's.
+                _port.Timeout += _port_RecordsInfoNotReceived;
+                _port.Error += _port_RecordsInfoNotReceived;
                 _port.ReadRecords();
             }
             else

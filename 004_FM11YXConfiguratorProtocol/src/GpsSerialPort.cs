@@ -314,7 +314,8 @@ namespace FM11YXConfigurator.Protocol
         /// <summary>
         /// Reads the device's records on a thread of its own: first how many blocks it holds
         /// (RecordsInfoReceived), then each block (RecordsDataReceived), acknowledged as it passed
-        /// its CRC check or not, until the last one or until AbortRerodsReading is set.
+        /// its CRC check or not, until the last one, one that does not come, or until
+        /// AbortRerodsReading is set; records info that does not come raises Timeout.
         /// </summary>
         public void ReadRecords()
         {
@@ -438,15 +439,18 @@ namespace FM11YXConfigurator.Protocol
             for (int number = 1; number <= blocks; number++)
             {
                 var block = WaitLine(RecordRegex, AnswerTimeout);
+                // A block that does not come is reported as a failed one, and the reading stops there.
                 if (block == null)
-                    return;
-                var hex = block.Groups["data"].Value;
+                    AbortRerodsReading = true;
+                var hex = block == null ? string.Empty : block.Groups["data"].Value;
                 var data = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
                 var crc = data.Aggregate((ushort)0, (c, b) => CRC16.UpdateCRC(c, b));
-                var passed = crc.ToString("X4") == block.Groups["crc"].Value && block.Groups["number"].Value == number.ToString(Globalization.FormatProvider);
+                var passed = block != null && crc.ToString("X4") == block.Groups["crc"].Value && block.Groups["number"].Value == number.ToString(Globalization.FormatProvider);
                 var recordsDataReceived = RecordsDataReceived;
                 if (recordsDataReceived != null)
                     recordsDataReceived(this, new RecordsDataReceivedEventArgs(number, data, passed));
+                if (block == null)
+                    return;
                 if (AbortRerodsReading)
                 {
                     Send(new RecordsUploadAbortRequest());
