@@ -34,9 +34,7 @@ namespace FM11YXConfigurator.Tests
         {
             var profile = ProfileTests.ReadDefault();
             var manager = ConfigControlManager.Instance;
-            new FM11YXConfigurator.Configuration.Simple.SimpleCfgControl();
             manager.SetHardwareRevision(HardwareRevision.Default);
-            manager.SetProfile(profile);
             manager.SetProfile(profile);
             using (var form = new Form())
             {
@@ -47,7 +45,7 @@ namespace FM11YXConfigurator.Tests
                     form.Controls.Clear();
                     form.Controls.Add(page);
                     var control = page.Controls.Find((string)edit[1], true).FirstOrDefault();
-                    Assert.True(control != null, (string)edit[1] + " " + page + " " + string.Join(",", page.Controls.Cast<Control>().Select(c => c.Name + "/" + c.Controls.Count)) + " | " + string.Join(",", page.Controls[0].Controls.Cast<Control>().Select(c => c.Name + "/" + c.GetType().Name)));
+                    Assert.True(control != null, (string)edit[1]);
                     var grid = control as DataGridView;
                     if (grid != null)
                         grid.Rows[(int)edit[4]].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == (string)edit[5]).Value = edit[2];

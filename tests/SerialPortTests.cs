@@ -21,7 +21,8 @@ namespace FM11YXConfigurator.Tests
             GpsSerialPortErrorEventArgs lost = null;
             using (var lostSignal = new ManualResetEventSlim())
             {
-                port.Error += (s, e) => { lost = e; lostSignal.Set(); };
+                EventHandler<GpsSerialPortErrorEventArgs> onError = (s, e) => { lost = e; lostSignal.Set(); };
+                port.Error += onError;
                 using (var standIn = new StandIn(Port, "--imei", "356307042441013", "--hardware", "\"GGG INT BAT DIN AIN\""))
                 {
                     var device = port.FindDevice(Port);
@@ -34,6 +35,7 @@ namespace FM11YXConfigurator.Tests
                     Assert.Equal("01.05.07", port.ResetDevice(5000));
                 }
                 Assert.True(lostSignal.Wait(5000));
+                port.Error -= onError;
                 Assert.Contains(Port, lost.Error.Message);
                 Assert.False(port.IsOpen);
             }

@@ -38,19 +38,17 @@ namespace DeviceStandIn
 
             var pty = new Pty(options["--port"]);
             Console.CancelKeyPress += (s, e) => { pty.Dispose(); Environment.Exit(0); };
+            var device = new Device(options, pty.Write);
+            Console.WriteLine("Device {0} on {1} ({2})", options["--imei"], options["--port"], pty.SlaveName);
+            var buffer = new byte[4096];
+            while (true)
             {
-                var device = new Device(options, pty.Write);
-                Console.WriteLine("Device {0} on {1} ({2})", options["--imei"], options["--port"], pty.SlaveName);
-                var buffer = new byte[4096];
-                while (true)
-                {
-                    // While the configurator has the port closed, reading fails: wait for it.
-                    var count = pty.Read(buffer);
-                    if (count > 0)
-                        device.Receive(buffer, count);
-                    else
-                        Thread.Sleep(100);
-                }
+                // While the configurator has the port closed, reading fails: wait for it.
+                var count = pty.Read(buffer);
+                if (count > 0)
+                    device.Receive(buffer, count);
+                else
+                    Thread.Sleep(100);
             }
         }
     }
@@ -216,6 +214,9 @@ namespace DeviceStandIn
                     Answer("hw:" + _options["--hardware"]);
                     break;
                 case ".reset":
+                    // What was written but not flashed is gone after a reset.
+                    _sections = new Dictionary<string, string>(_flashSections);
+                    _smsEvents = new List<string>(_flashSmsEvents);
                     Answer("CPU reset has been initiated");
                     Thread.Sleep(1000);
                     Answer("-[INIT.OS]->OS Loaded! Code Ver." + _options["--firmware"]);

@@ -18,7 +18,9 @@ namespace DeviceStandIn
                 throw new InvalidOperationException("No pseudo-terminal: errno " + Marshal.GetLastWin32Error());
             SlaveName = Marshal.PtrToStringAnsi(ptsname(_fd));
             _link = link;
-            unlink(link);
+            // Only a link, left by an earlier stand-in, is replaced; a device node or a file stays.
+            if ((long)readlink(link, new byte[1], (IntPtr)1) >= 0)
+                unlink(link);
             if (symlink(SlaveName, link) != 0)
                 throw new InvalidOperationException("Cannot link " + link + ": errno " + Marshal.GetLastWin32Error());
         }
@@ -53,5 +55,6 @@ namespace DeviceStandIn
         [DllImport("libc")] private static extern int close(int fd);
         [DllImport("libc", SetLastError = true)] private static extern int symlink(string target, string link);
         [DllImport("libc")] private static extern int unlink(string path);
+        [DllImport("libc")] private static extern IntPtr readlink(string path, byte[] buffer, IntPtr size);
     }
 }

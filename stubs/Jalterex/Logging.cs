@@ -6,12 +6,9 @@ namespace Jalterex.Logging
 {
     public interface ILog
     {
-        bool IsDebugEnabled { get; }
         bool IsInfoEnabled { get; }
         bool IsWarnEnabled { get; }
-        bool IsErrorEnabled { get; }
         bool IsFatalEnabled { get; }
-        void Debug(object message, Exception exception = null);
         void Info(object message, Exception exception = null);
         void Warn(object message, Exception exception = null);
         void Error(object message, Exception exception = null);
@@ -19,8 +16,6 @@ namespace Jalterex.Logging
         void DebugFormat(string format, params object[] args);
         void InfoFormat(string format, params object[] args);
         void WarnFormat(string format, params object[] args);
-        void ErrorFormat(string format, params object[] args);
-        void FatalFormat(string format, params object[] args);
     }
 
     public static class LogManager
@@ -54,12 +49,9 @@ namespace Jalterex.Logging
 
             public Logger(log4net.ILog log) { _log = log; }
 
-            public bool IsDebugEnabled { get { return _log.IsDebugEnabled; } }
             public bool IsInfoEnabled { get { return _log.IsInfoEnabled; } }
             public bool IsWarnEnabled { get { return _log.IsWarnEnabled; } }
-            public bool IsErrorEnabled { get { return _log.IsErrorEnabled; } }
             public bool IsFatalEnabled { get { return _log.IsFatalEnabled; } }
-            public void Debug(object message, Exception exception = null) { _log.Debug(message, exception); }
             public void Info(object message, Exception exception = null) { _log.Info(message, exception); }
             public void Warn(object message, Exception exception = null) { _log.Warn(message, exception); }
             public void Error(object message, Exception exception = null) { _log.Error(message, exception); }
@@ -67,8 +59,6 @@ namespace Jalterex.Logging
             public void DebugFormat(string format, params object[] args) { _log.DebugFormat(format, args); }
             public void InfoFormat(string format, params object[] args) { _log.InfoFormat(format, args); }
             public void WarnFormat(string format, params object[] args) { _log.WarnFormat(format, args); }
-            public void ErrorFormat(string format, params object[] args) { _log.ErrorFormat(format, args); }
-            public void FatalFormat(string format, params object[] args) { _log.FatalFormat(format, args); }
         }
     }
 }
