@@ -416,6 +416,12 @@ namespace FM11YXConfigurator.Protocol
             return false;
         }
 
+        private void OnRecordsData(int number, byte[] data, bool passed)
+        {
+            var handler = RecordsDataReceived;
+            if (handler != null) handler(this, new RecordsDataReceivedEventArgs(number, data, passed));
+        }
+
         private void OnFileTransmission(int percentage, TransmissionState state)
         {
             var handler = FileTransmissionProgressChanged;
@@ -439,18 +445,18 @@ namespace FM11YXConfigurator.Protocol
             for (int number = 1; number <= blocks; number++)
             {
                 var block = WaitLine(RecordRegex, AnswerTimeout);
-                // A block that does not come is reported as a failed one, and the reading stops there.
                 if (block == null)
+                {
+                    // A block that does not come is reported as a failed one, and the reading stops there.
                     AbortRerodsReading = true;
-                var hex = block == null ? string.Empty : block.Groups["data"].Value;
+                    OnRecordsData(number, new byte[0], false);
+                    return;
+                }
+                var hex = block.Groups["data"].Value;
                 var data = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
                 var crc = data.Aggregate((ushort)0, (c, b) => CRC16.UpdateCRC(c, b));
-                var passed = block != null && crc.ToString("X4") == block.Groups["crc"].Value && block.Groups["number"].Value == number.ToString(Globalization.FormatProvider);
-                var recordsDataReceived = RecordsDataReceived;
-                if (recordsDataReceived != null)
-                    recordsDataReceived(this, new RecordsDataReceivedEventArgs(number, data, passed));
-                if (block == null)
-                    return;
+                var passed = crc.ToString("X4") == block.Groups["crc"].Value && block.Groups["number"].Value == number.ToString(Globalization.FormatProvider);
+                OnRecordsData(number, data, passed);
                 if (AbortRerodsReading)
                 {
                     Send(new RecordsUploadAbortRequest());
