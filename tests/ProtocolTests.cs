@@ -85,6 +85,15 @@ namespace FM11YXConfigurator.Tests
         }
 
         [Fact]
+        public void ProfileWithASectionThatCannotBeBuiltIsNotTakenAsVerified()
+        {
+            var written = ProfileTests.ReadDefault();
+            written.IButtonList.Rows[0]["IButtonId"] = System.DBNull.Value;
+
+            Assert.ThrowsAny<System.Exception>(() => GpsSerialPort.CompareProfiles(written, ProfileTests.ReadDefault()));
+        }
+
+        [Fact]
         public void BrokenSectionFallsBackToItsDefaultAndMissingEndFails()
         {
             var answer = ProfileAnswer(ProfileTests.ReadDefault());

@@ -11,10 +11,10 @@ namespace FM11YXConfigurator.Protocol
   [XmlInclude(typeof(ConfigParameter))]
   public sealed class ConfigParameter : IEquatable<ConfigParameter>
   {
-    private readonly int _id;
-    private readonly int _profile;
+    private int _id;
+    private int _profile;
     private string _value;
-    private readonly ParameterType _type;
+    private ParameterType _type;
 
     /// <summary>
     /// XmlSerializer needs a parameterless constructor.
@@ -26,16 +26,16 @@ namespace FM11YXConfigurator.Protocol
 
     /// <summary>
     /// Splits a combined identifier. Five or more digits means Can: 12005 gives profile 1,
-    /// parameter 5. Four digits means Profile: 3005 gives profile 3, parameter 5. Below 1000 means
+    /// parameter 2005. Four digits means Profile: 3005 gives profile 3, parameter 5. Below 1000 means
     /// Global with profile 0 and the identifier as the parameter.
     /// </summary>
     public ConfigParameter(int id, string value)
-      : this(id / 10000 != 0 ? id / 10000 : id / 1000, id % 1000, value, id / 10000 != 0 ? ParameterType.Can : id / 1000 != 0 ? ParameterType.Profile :  ParameterType.Global)
+      : this(id / 10000 != 0 ? id / 10000 : id / 1000, id % (id / 10000 != 0 ? 10000 : 1000), value, id / 10000 != 0 ? ParameterType.Can : id / 1000 != 0 ? ParameterType.Profile :  ParameterType.Global)
     {
     }
 
     public ConfigParameter(int id, object value)
-      : this(id / 10000 != 0 ? id / 10000 : id / 1000, id % 1000, value, id / 10000 != 0 ? ParameterType.Can : id / 1000 != 0 ? ParameterType.Profile :  ParameterType.Global)
+      : this(id / 10000 != 0 ? id / 10000 : id / 1000, id % (id / 10000 != 0 ? 10000 : 1000), value, id / 10000 != 0 ? ParameterType.Can : id / 1000 != 0 ? ParameterType.Profile :  ParameterType.Global)
     {
     }
 
@@ -62,6 +62,10 @@ namespace FM11YXConfigurator.Protocol
       {
         return _id;
       }
+      set
+      {
+        _id = value;
+      }
     }
 
     public int Profile
@@ -69,6 +73,10 @@ namespace FM11YXConfigurator.Protocol
       get
       {
         return _profile;
+      }
+      set
+      {
+        _profile = value;
       }
     }
 
@@ -91,6 +99,10 @@ namespace FM11YXConfigurator.Protocol
       get
       {
         return _type;
+      }
+      set
+      {
+        _type = value;
       }
     }
 

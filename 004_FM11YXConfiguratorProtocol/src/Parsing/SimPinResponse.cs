@@ -15,7 +15,7 @@ namespace FM11YXConfigurator.Protocol.Parsing
         /// </summary>
         private static readonly Regex requireSimpinStateRegex =
             new Regex(
-                @"(?<requireSimPinState>((NEED PIN)|(WRONG PIN)|(SIM NOT REGISTERED)|(PIN ENTER LIMIT)))",
+                @"(?<requireSimPinState>((NEED PIN(?!2))|(WRONG PIN)|(SIM NOT REGISTERED)|(PIN ENTER LIMIT)))",
                 RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         private static readonly Regex initSimpinStateRegex =
@@ -57,8 +57,8 @@ namespace FM11YXConfigurator.Protocol.Parsing
         public PinState PinState
         {
             // Order matters: a success match wins over every other state, and require wins over
-            // init and warning. "NEED PIN2" also contains "NEED PIN", so it is reported as Required
-            // rather than Warning.
+            // init and warning. "NEED PIN" is not taken where "NEED PIN2" stands, so that state is
+            // a Warning.
             get
             {
                 if (successSimpinStateRegex.Match(Response).Success)

@@ -33,11 +33,15 @@ namespace FM11YXConfigurator.Protocol.Requesting
         }
 
         /// <summary>
-        /// Hash is that of the raw value, so values this comparer calls equal can hash differently.
+        /// Hash of the value rounded as Equals rounds it, so values this comparer calls equal hash
+        /// the same.
         /// </summary>
         public int GetHashCode(object obj)
         {
-            return obj.GetHashCode();
+            double value = (double)obj;
+            int digits = Math.Abs(Math.Round(value, 0)).ToString(CultureInfo.InvariantCulture).Length;
+            double scale = Math.Pow(10d, digits >= Precision ? 0 : Precision - digits);
+            return (Math.Round(value * scale) / scale).GetHashCode();
         }
     }
 }

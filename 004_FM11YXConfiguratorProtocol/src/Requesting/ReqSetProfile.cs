@@ -216,19 +216,19 @@ namespace FM11YXConfigurator.Protocol.Requesting
         }
 
         /// <summary>
-        /// The hash uses the command text, while Equals may treat doubles as equal through a
-        /// comparer, so equal objects can hash differently.
+        /// The hash uses the prefix alone, since Equals may treat values as equal through a
+        /// comparer while their command text differs.
         /// </summary>
         public override int GetHashCode()
         {
-            return Request.GetHashCode();
+            return Prefix.GetHashCode();
         }
 
         public override bool Equals(object obj)
         {
             IRequestPacket request = obj as IRequestPacket;
 
-            return obj != null && Equals(request);
+            return request != null && Equals(request);
         }
     }
 

@@ -32,7 +32,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
                     if (t.FullName.StartsWith(@"FM11YXConfigurator.Protocol.Requesting.ProfileSet"))
                     {
                         // Every matching type needs a constructor taking only a Profile, else ci
-                        // is null and the catch ends the scan.
+                        // is null and the catch hands the failure on.
                         ConstructorInfo ci = t.GetConstructor(new[] { typeof(Common.Profile) });
 
                         IRequestPacket packet = (IRequestPacket)ci.Invoke(new object[] { profile });
@@ -56,9 +56,10 @@ namespace FM11YXConfigurator.Protocol.Requesting
             }
             catch (Exception exc)
             {
-                // Any failure is only logged; packets built so far are kept and the rest are
-                // skipped.
+                // A profile that cannot be sent whole is not sent at all: the failure is logged
+                // and handed on.
                 m_log.Error("SetProfileDataInvoker().", exc);
+                throw;
             }
         }
 
