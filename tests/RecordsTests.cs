@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
 using System.Threading;
 using FM11YXConfigurator.Protocol;
 using FM11YXConfigurator.Protocol.FmEventArgs;
@@ -80,6 +82,25 @@ namespace FM11YXConfigurator.Tests
 
             Assert.Equal(new[] { true, true, false }, blocks.ConvertAll(b => b.Success));
             Assert.Equal(3, blocks[2].DataBlockNumber);
+        }
+
+        [Fact]
+        public void ClosedFormKeepsTheBlocksAlreadyRead()
+        {
+            var path = Path.GetTempFileName();
+            const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+            using (var form = new ReadRecordsForm())
+            {
+                // No save dialog: the file is given, and the port's events are handed in as it raises them.
+                form.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, "ReadRecordsForm_Load");
+                typeof(ReadRecordsForm).GetField("_path", Private).SetValue(form, path);
+                Action<string, EventArgs> raise = (name, e) => typeof(ReadRecordsForm).GetMethod(name, Private).Invoke(form, new object[] { null, e });
+                raise("_port_RecordsInfoReceived", new RecordsInfoEventArgs(3, "356307042441013"));
+                raise("_port_RecordsDataReceived", new RecordsDataReceivedEventArgs(1, new byte[256], true));
+                form.Close();
+            }
+            Assert.Equal(2 + 15 + 256, new FileInfo(path).Length);
+            File.Delete(path);
         }
     }
 }

@@ -59,6 +59,8 @@ namespace FM11YXConfigurator
             {
                 components.Dispose();
             }
+            if (disposing)
+                _timer.Dispose();
 
             base.Dispose(disposing);
         }

@@ -23,6 +23,8 @@ namespace FM11YXConfigurator
         private FileTransmissionForm()
         {
             InitializeComponent();
+            // The form sees Alt+F4 first, whichever control has the focus.
+            KeyPreview = true;
             _port = GpsSerialPort.Instance;
             _port.Timeout += port_Timeout;
             _port.DeviceFound += port_DeviceFound;

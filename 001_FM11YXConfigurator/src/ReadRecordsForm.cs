@@ -38,12 +38,13 @@ namespace FM11YXConfigurator
 
         void ReadRecordsForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Tells the port to stop before the handlers are removed.
+            // Tells the port to stop before the handlers are removed, then keeps what was read.
             _port.AbortRerodsReading = true;
             _port.RecordsDataReceived -= _port_RecordsDataReceived;
             _port.RecordsInfoReceived -= _port_RecordsInfoReceived;
             _port.Timeout -= _port_RecordsInfoNotReceived;
             _port.Error -= _port_RecordsInfoNotReceived;
+            SaveRecordsFile();
         }
 
         private void _port_RecordsInfoNotReceived(object sender, EventArgs e)

@@ -56,7 +56,7 @@ namespace FM11YXConfigurator
 
         private void pinTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(Char.IsDigit(e.KeyChar) || e.KeyChar.Equals('.')
+            if (!(Char.IsDigit(e.KeyChar)
                   || e.KeyChar == Convert.ToChar(System.Windows.Forms.Keys.Back)))
             {
                 e.Handled = true;

@@ -43,7 +43,7 @@ namespace FM11YXConfigurator.Services
         /// </summary>
         public static IEnumerable<ConfigParameter> Read(string filename)
         {
-            using (var fileStream = File.Open(filename, FileMode.Open))
+            using (var fileStream = File.OpenRead(filename))
             using (var gzipStream = new GZipStream(fileStream, CompressionMode.Decompress))
             {
                 return Read(gzipStream);
@@ -123,9 +123,9 @@ namespace FM11YXConfigurator.Services
         bool ParseParameter(string input)
         {
             var pos = ParameterPrefix.Length + 1;
-            // IndexOfAny returns -1 when no delimiter exists, making delim 0 and the Substring
-            // length negative, which throws.
+            // IndexOfAny returns -1 when no delimiter exists, making delim 0: the line is skipped.
             var delim = input.IndexOfAny(new[] { ';', ',' }, pos) + 1;
+            if (delim == 0) return false;
             var number = input.Substring(pos, delim - pos - 1);
             int index;
 
