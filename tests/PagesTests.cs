@@ -60,6 +60,60 @@ namespace FM11YXConfigurator.Tests
                 Assert.Equal(edit[6], profile.Tables[(string)edit[3]].Rows[(int)edit[4]][(string)edit[5]]);
         }
 
+        private static Control Find(Control page, string name)
+        {
+            return page.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void PagesShowProfileValuesOnTheirOwnRows()
+        {
+            var manager = ConfigControlManager.Instance;
+            using (var form = new MainForm())
+            {
+                form.Show();
+                var profile = ProfileTests.ReadDefault();
+                profile.Sms.Rows[0]["SmsLogin"] = "a,b";
+                profile.IO.Rows[5]["Enable"] = (byte)2;
+                profile.System.Rows[0]["IgnitionSource"] = (byte)0;
+                var pages = new[] { typeof(GeofenceUserControl), typeof(SystemUserControl), typeof(IOUserControl), typeof(SmsUserControl) }
+                    .Select(t => manager[t]).ToArray();
+                form.Controls.AddRange(pages);
+                ((ComboBox)Find(pages[0], "geofenceZoneComboBox")).SelectedIndex = 2;
+                manager.SetProfile(profile);
+
+                Find(Find(pages[0], "smsEventConfigurationUserControl"), "smsTextTextBox").Text = "zone 3";
+                Assert.Equal(new object[] { "", "zone 3" }, new[] { profile.SmsEvent.Rows[34]["Text"], profile.SmsEvent.Rows[36]["Text"] });
+                Assert.True(Find(pages[1], "highlowVoltageTableLayoutPanel").Enabled);
+                var inputs = (ComboBox)Find(pages[2], "propertyInputComboBox");
+                Assert.Equal(29, inputs.Items.Count);
+                Assert.StartsWith("6 : ", (string)inputs.Items[6]);
+                Assert.Equal("ab", Find(pages[3], "smsLoginTextBox").Text);
+                foreach (var page in pages)
+                    form.Controls.Remove(page);
+            }
+            new Configuration.ControlsEx.SmsEventUserControl().SetDataBindings(null, 0);
+        }
+
+        [Fact]
+        public void IoElementAddedOutOfOrderKeepsItsId()
+        {
+            var elements = new IOElementCollection { new IOElement(5, "Speed", 4) };
+
+            Assert.Equal(5, elements[0].Id);
+        }
+
+        [Fact]
+        public void DisposedControlRunsNoAction()
+        {
+            var control = new Control();
+            control.Dispose();
+            var ran = false;
+            control.InvokeIfRequired(() => ran = true);
+
+            Assert.False(ran);
+        }
+
         [Fact]
         public void PageButtonOpensItsPageInMainForm()
         {

@@ -317,7 +317,7 @@ namespace FM11YXConfigurator.Configuration
                                                       DataSourceUpdateMode.OnPropertyChanged));
 
 
-            smsEventConfigurationUserControl.SetDataBindings(_profile, GeofenceSmsEventIndex);
+            smsEventConfigurationUserControl.SetDataBindings(_profile, GeofenceSmsEventIndex + geofenceZoneComboBox.SelectedIndex);
             autoGeofencingSmsEventUserControl.SetDataBindings(_profile, AutoGeofencingSmsEventIndex);
         }
 

@@ -76,8 +76,8 @@ namespace FM11YXConfigurator.Configuration
         protected override void SetDataBindings()
         {
             base.SetDataBindings();
-            // Subscribed on every bind and never unsubscribed in ClearDataBindings, so repeated
-            // binds add handlers again.
+            // Removed first, so a table bound again keeps a single handler.
+            _profile.IButtonList.ColumnChanging -= IButtonList_ColumnChanging;
             _profile.IButtonList.ColumnChanging += IButtonList_ColumnChanging;
 
             _iButtonListBindingSource = new BindingSource(_profile.IButtonList, string.Empty);

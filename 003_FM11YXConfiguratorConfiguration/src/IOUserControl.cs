@@ -230,9 +230,8 @@ namespace FM11YXConfigurator.Configuration
                 // Each IOId must have exactly one row in the profile's IO table. Indexing [0]
                 // throws if the row is missing.
                 var dataRow = _profile.IO.Select("IOId=" + item.Id)[0];
-                // Only values that map to off or on add an entry. Any other stored value skips the
-                // item, which leaves the list shorter than the collection and shifts the indices
-                // after it.
+                // Every IO adds an entry, so the list index stays the IOId. As in the enable box,
+                // any stored value of 1 or more is shown as on.
                 var enabled = (IOStatus)Enum.ToObject(typeof(IOStatus), dataRow["Enable"]);
                 switch (enabled)
                 {
@@ -240,6 +239,7 @@ namespace FM11YXConfigurator.Configuration
                         propertyInputComboBox.Items.Add(string.Format("{0} : {1}", item.Id, item.Type));
                         break;
                     case IOStatus.Enabled:
+                    default:
                         propertyInputComboBox.Items.Add(string.Format("{0} : ({1}) {2}", item.Id, Resources.Enabled, item.Type));
                         break;
                 }

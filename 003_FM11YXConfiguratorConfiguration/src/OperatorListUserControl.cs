@@ -79,8 +79,8 @@ namespace FM11YXConfigurator.Configuration
             // must run before this so old bindings do not stack on the controls.
             _timeStepBindingSource = new BindingSource(_profile.OperatorTimeStep, string.Empty);
             _homeOperatorBindingSource = new BindingSource(_profile.HomeOperator, string.Empty);
-            // The handler is subscribed again each time bindings are set, so the same table can
-            // end up with it attached more than once.
+            // Removed first, so a table bound again keeps a single handler.
+            _profile.OperatorsList.ColumnChanging -= new DataColumnChangeEventHandler(OperatorsList_ColumnChanging);
             _profile.OperatorsList.ColumnChanging += new DataColumnChangeEventHandler(OperatorsList_ColumnChanging);
             _operatorsListBindingSource = new BindingSource(_profile.OperatorsList, string.Empty);
 

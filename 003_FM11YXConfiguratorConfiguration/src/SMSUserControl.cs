@@ -104,8 +104,10 @@ namespace FM11YXConfigurator.Configuration
             base.SetDataBindings();
 
             _smsBindingSource = new BindingSource(_profile.Sms, string.Empty);
+            _profile.Securnum.ColumnChanging -= Securnum_ColumnChanging;
             _profile.Securnum.ColumnChanging += Securnum_ColumnChanging;
             _secureNumBindingSource = new BindingSource(_profile.Securnum, string.Empty);
+            _profile.Eventnum.ColumnChanging -= Eventnum_ColumnChanging;
             _profile.Eventnum.ColumnChanging += Eventnum_ColumnChanging;
             _eventNumBindingSource = new BindingSource(_profile.Eventnum, string.Empty);
 
@@ -153,9 +155,9 @@ namespace FM11YXConfigurator.Configuration
 
         /// <summary>
         /// Removes commas and characters at or above 128, then moves the caret back once for each
-        /// removed character. For example, "ab,c" with the caret at 4 becomes "abc" with the caret
-        /// at 3. Setting Text raises TextChanged again, but the second pass finds nothing more to
-        /// remove.
+        /// removed character, and never below 0. For example, "ab,c" with the caret at 4 becomes
+        /// "abc" with the caret at 3. Setting Text raises TextChanged again, but the second pass
+        /// finds nothing more to remove.
         /// </summary>
         private void ValidateTextBox(TextBox textBox)
         {
@@ -177,7 +179,7 @@ namespace FM11YXConfigurator.Configuration
             }
 
             textBox.Text = builder.ToString();
-            textBox.SelectionStart = position;
+            textBox.SelectionStart = Math.Max(0, position);
         }
 
         private void CheckPhoneValues()

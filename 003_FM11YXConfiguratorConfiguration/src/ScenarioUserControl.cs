@@ -192,9 +192,9 @@ namespace FM11YXConfigurator.Configuration
             // are 29 to 32.
             smsEventUserControl1.SetDataBindings(_profile, 28);
             // This runs once so the SMS control shows the slot of the current scenario list. If
-            // nothing is selected, SelectedValue is null, Convert gives 0, and the position
-            // becomes 29.
-            scenarioNameComboBox_SelectedIndexChanged(this, null);
+            // nothing is selected, the SMS control stays on 28.
+            if (scenarioNameComboBox.SelectedValue != null)
+                scenarioNameComboBox_SelectedIndexChanged(this, null);
         }
 
         protected override void ClearDataBindings()

@@ -184,9 +184,8 @@ namespace FM11YXConfigurator.Configuration
 
         private void ignitionSourceComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The panel is enabled by comparing the shown item text with this literal, not the key
-            // 0. It only turns on when Resources.PowerVoltage reads exactly "Power Voltage".
-            highlowVoltageTableLayoutPanel.Enabled = ignitionSourceComboBox.Text == "Power Voltage";
+            // The panel is enabled for the key 0 (PowerVoltage), whatever its caption reads.
+            highlowVoltageTableLayoutPanel.Enabled = Equals(ignitionSourceComboBox.SelectedValue, (byte)0);
         }
 
         private void highVoltageNumericUpDown_ValueChanged(object sender, EventArgs e)

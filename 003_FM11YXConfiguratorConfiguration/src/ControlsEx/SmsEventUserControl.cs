@@ -42,10 +42,13 @@ namespace FM11YXConfigurator.Configuration.ControlsEx
 
 			smsNumberComboBox.DataSource = null;
 			smsNumberComboBox.Items.Clear();
-			smsNumberComboBox.DisplayMember = "AuthPhoneNum";
-			smsNumberComboBox.ValueMember = "EventnumId";
-			smsNumberComboBox.DataSource = _prof.Eventnum;
-			smsNumberComboBox.MaxDropDownItems = _prof.Eventnum.Rows.Count;
+			if (_prof != null)
+			{
+				smsNumberComboBox.DisplayMember = "AuthPhoneNum";
+				smsNumberComboBox.ValueMember = "EventnumId";
+				smsNumberComboBox.DataSource = _prof.Eventnum;
+				smsNumberComboBox.MaxDropDownItems = _prof.Eventnum.Rows.Count;
+			}
 
 			base.SetDataBindings();
 

@@ -7,7 +7,7 @@ namespace FM11YXConfigurator.Common
     {
         public static void InvokeIfRequired(this Control control, Action action)
         {
-            if (control.IsDisposed && !control.Visible)
+            if (control.IsDisposed)
                 return;
 
             if (control.InvokeRequired)

@@ -60,7 +60,7 @@ namespace FM11YXConfigurator.Common
         }
         public void Add(IOElement element)
         {
-            BaseAdd(element.Id, element);
+            BaseAdd(element);
         }
     }
 }
