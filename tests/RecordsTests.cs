@@ -91,7 +91,8 @@ namespace FM11YXConfigurator.Tests
             const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
             using (var form = new ReadRecordsForm())
             {
-                // No save dialog: the file is given, and the port's events are handed in as it raises them.
+                // No save dialog: the file is given, and the port's events are handed in as it
+                // raises them.
                 form.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, "ReadRecordsForm_Load");
                 typeof(ReadRecordsForm).GetField("_path", Private).SetValue(form, path);
                 Action<string, EventArgs> raise = (name, e) => typeof(ReadRecordsForm).GetMethod(name, Private).Invoke(form, new object[] { null, e });
