@@ -391,7 +391,7 @@ namespace FM11YXConfigurator
             profileInfoPanel.HardwareVersion = _port.HardwareRevision.Name;
             ConfigControlManager.Instance.SetHardwareRevision(_port.HardwareRevision);
             var version = GetType().Assembly.GetName().Version;
-            if (device.FirmwareVersion.MinorNumebr != version.Minor.ToString("X2") || device.FirmwareVersion.MinorNumber != version.Build.ToString("X2"))
+            if (device.FirmwareVersion.SpecNumber != version.Minor.ToString("X2") || device.FirmwareVersion.MajorNumber != version.Build.ToString("X2"))
                 ShowStatus(Resources.VersionMismatch, MessageStatus.Warning);
             else
                 ShowStatus(string.Format(Resources.SuccessDeviceFoundAndConnectedFormat, device.PortName, device.Imei,

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
-using Jalterex.IO;
 
 namespace FM11YXConfigurator.Common
 {
@@ -15,7 +14,7 @@ namespace FM11YXConfigurator.Common
 
             if (loginCounter > 0)
             {
-                var strPassword = imei + fwVersion.MinorNumebr;
+                var strPassword = imei + fwVersion.SpecNumber;
                 var strHash = GetSHA1(strPassword);
 
                 if (string.Equals(hash, strHash))

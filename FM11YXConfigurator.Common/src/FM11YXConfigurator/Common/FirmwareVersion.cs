@@ -7,37 +7,37 @@ namespace FM11YXConfigurator.Common
         private static readonly Regex VersionRegex = new Regex(@"(?<specnumber>\d\d)\.(?<major>\d\d)\.(?<minor>\d\d)",
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
+        private readonly string _specNumber;
+        private readonly string _majorNumber;
         private readonly string _minorNumber;
-        private readonly string _buildNumber;
-        private readonly string _revisionNumber;
 
         private static Match _versionMatch;
 
-        public FirmwareVersion(string minor, string build, string revision)
+        public FirmwareVersion(string specNumber, string majorNumber, string minorNumber)
         {
-            _minorNumber = minor;
-            _buildNumber = build;
-            _revisionNumber = revision;
+            _specNumber = specNumber;
+            _majorNumber = majorNumber;
+            _minorNumber = minorNumber;
         }
 
         public override string ToString()
         {
-            return string.Format("{0}.{1}.{2}", MinorNumebr, MinorNumber, RevisionNumber);
+            return string.Format("{0}.{1}.{2}", SpecNumber, MajorNumber, MinorNumber);
         }
 
-        public string MinorNumebr
+        public string SpecNumber
         {
-            get { return _minorNumber; }
+            get { return _specNumber; }
+        }
+
+        public string MajorNumber
+        {
+            get { return _majorNumber; }
         }
 
         public string MinorNumber
         {
-            get { return _buildNumber; }
-        }
-
-        public string RevisionNumber
-        {
-            get { return _revisionNumber; }
+            get { return _minorNumber; }
         }
 
         public static bool TryParse(string input, out FirmwareVersion fwversion)
@@ -45,11 +45,11 @@ namespace FM11YXConfigurator.Common
             _versionMatch = VersionRegex.Match(input);
             if (_versionMatch.Success)
             {
-                var revisionNumber = _versionMatch.Groups["specnumber"].Value;
-                var buildNumber = _versionMatch.Groups["major"].Value;
+                var specNumber = _versionMatch.Groups["specnumber"].Value;
+                var majorNumber = _versionMatch.Groups["major"].Value;
                 var minorNumber = _versionMatch.Groups["minor"].Value;
 
-                fwversion = new FirmwareVersion(revisionNumber, buildNumber, minorNumber);
+                fwversion = new FirmwareVersion(specNumber, majorNumber, minorNumber);
                 return true;
             }
             fwversion = new FirmwareVersion();

@@ -26,8 +26,7 @@ namespace FM11YXConfigurator.Common
 		// returns true if character is hex 
 		public static bool IsHex(char cHex)
 		{
-			var fRetVal = HexDigits.Contains(char.ToUpperInvariant(cHex));
-			return fRetVal;
+			return HexDigits.Contains(char.ToUpperInvariant(cHex));
 		}
 		// returns true if string has all hex characters in string
 		public static bool IsHex(string strHex)
@@ -38,20 +37,16 @@ namespace FM11YXConfigurator.Common
         // converts decimal to hex and reverses string
         public static string ReversedHexStringFromDec(long dec)
         {
-            var retStr = Convert.ToString(dec, 16);
-            retStr = retStr.ToUpper(CultureInfo.InvariantCulture);
+            var hexString = Convert.ToString(dec, 16).ToUpper(CultureInfo.InvariantCulture);
 
-            var strRetNew = ReverseString(retStr);
-            return strRetNew;
+            return ReverseString(hexString);
         }
 
         // converts reversed Hex string to decimal - simpler swap of algorithm using default
         public static long DecFromReversedHexString(string reversedHexString)
         {
             if (reversedHexString.Length <= 0) return 0;
-            var strNew = ReverseString(reversedHexString);
-            var iRetVal = Convert.ToInt64(strNew, 16);
-            return iRetVal;
+            return Convert.ToInt64(ReverseString(reversedHexString), 16);
         }
 
         // pair characters for byte reversal

@@ -34,7 +34,7 @@ namespace FM11YXConfigurator.Common
             // throw on indexing.
             for (int i = 0; i < 144; i++)
             {
-                string hourPart = curTime.TimeOfDay.Hours.ToString("00", System.Globalization.NumberFormatInfo.InvariantInfo);
+                string hourPart = curTime.TimeOfDay.Hours.ToString("00", NumberFormatInfo.InvariantInfo);
                 string minutePart = curTime.TimeOfDay.Minutes.ToString("00", NumberFormatInfo.InvariantInfo);
                 var tRow = _timeDataTable.NewRow();
                 tRow["Bit"] = bitArray[i];
@@ -61,7 +61,7 @@ namespace FM11YXConfigurator.Common
 
             for (int i = 0; i < 144; i++)
             {
-                string hourPart = curTime.TimeOfDay.Hours.ToString("00", System.Globalization.NumberFormatInfo.InvariantInfo);
+                string hourPart = curTime.TimeOfDay.Hours.ToString("00", NumberFormatInfo.InvariantInfo);
                 string minutePart = curTime.TimeOfDay.Minutes.ToString("00", NumberFormatInfo.InvariantInfo);
                 var tRow = _timeDataTable.NewRow();
                 tRow["Bit"] = bitArray[i];
@@ -81,8 +81,7 @@ namespace FM11YXConfigurator.Common
             {
                 var a = new byte[1];
                 _weekDaysBits.CopyTo(a, 0);
-                var toRet = new BitArray(a);
-                return toRet;
+                return new BitArray(a);
             }
         }
 

@@ -17,8 +17,7 @@ namespace FM11YXConfigurator.Common
             if (timeBytes.Length != 18)
                 return null;
 
-            var weekTime = new WeekTime(weekDaysByte, timeBytes);
-            return weekTime;
+            return new WeekTime(weekDaysByte, timeBytes);
         }
 
         public static byte[] WeekTime2Bytes(WeekTime weekTime)
@@ -60,9 +59,7 @@ namespace FM11YXConfigurator.Common
             if (byteList.Count < 19)
                 return null;
 
-            var weekTime = new WeekTime(byteList.GetRange(0, 19));
-
-            return weekTime;
+            return new WeekTime(byteList.GetRange(0, 19));
         }
 
         private static List<byte> String2ByteList(string text)

@@ -22,7 +22,7 @@ namespace FM11YXConfigurator.Common.YModem
             }
 
             // Header goes at 0–2, data at 3 onward, CRC in the last two bytes.
-            Buffer = new byte[dataBlockLength + 5];
+            Buffer = new byte[dataBlockLength + Constants.EXTRA_BYTES];
 
             ushort crc = 0;
             for (int i = 0; i < dataBlockLength; i++)
@@ -30,8 +30,8 @@ namespace FM11YXConfigurator.Common.YModem
                 crc = CRC16.UpdateCRC(crc, data[i]);
                 Buffer[3 + i] = data[i];
             }
-            Buffer[dataBlockLength + 5 - 2] = (byte)((crc & 0xff00) >> 8);
-            Buffer[dataBlockLength + 5 - 1] = (byte)(crc & 0x00ff);
+            Buffer[dataBlockLength + Constants.EXTRA_BYTES - 2] = (byte)((crc & 0xff00) >> 8);
+            Buffer[dataBlockLength + Constants.EXTRA_BYTES - 1] = (byte)(crc & 0x00ff);
             // Any length other than 128 or 1024 leaves the three header bytes as zero.
             switch(dataBlockLength)
             {

@@ -42,7 +42,7 @@ namespace FM11YXConfigurator.Common.YModem
             // The file name must be ASCII, and name plus size must fit in 128 bytes or Array.Copy
             // throws.
             byte[] infoBytes = Encoding.ASCII.GetBytes(info);
-            var firstBuffer = new byte[128];
+            var firstBuffer = new byte[Constants.DATA_BLOCK_LENGTH_128];
             Array.Copy(infoBytes, firstBuffer, infoBytes.Length);
             packets.Add(new Packet(0, Constants.DATA_BLOCK_LENGTH_128, firstBuffer));
 
@@ -56,7 +56,7 @@ namespace FM11YXConfigurator.Common.YModem
             }
 
             // last packet special
-            packets.Add(new Packet(0, Constants.DATA_BLOCK_LENGTH_128, new byte[128]));  
+            packets.Add(new Packet(0, Constants.DATA_BLOCK_LENGTH_128, new byte[Constants.DATA_BLOCK_LENGTH_128]));  
 
             return packets;          
         }
