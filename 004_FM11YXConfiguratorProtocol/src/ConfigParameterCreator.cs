@@ -48,10 +48,10 @@ namespace FM11YXConfigurator.Protocol
                             // The event number list is sent only when there are exactly 10 rows.
                             // With any other count the whole parameter is left out rather than
                             // sent short or padded.
-                            if (_profile.Eventnum.Rows.Count != 10)
+                            if (_profile.Eventnum.Rows.Count != Common.Constants.EventNumCount)
                             {
                                 _log.Warn(string.Format("Skipping SmsEventNum, row count {0}, expected {1}!",
-                                _profile.Eventnum.Rows.Count, 10));
+                                _profile.Eventnum.Rows.Count, Common.Constants.EventNumCount));
                                 break;
                             } 
                             var eventNumSB = new StringBuilder();
@@ -281,17 +281,17 @@ namespace FM11YXConfigurator.Protocol
                             #region SMS events
 
                             // Every SMS event key builds its value from three columns. The names
-                            // of those columns are taken from the map entries with ids 11001,
-                            // 11002 and 11003, which are not cases in this switch.
-                            ParameterInfo smsActionIoElementParam;
-                            ParameterInfo smsActionSetValueParam;
-                            ParameterInfo smsActionClearValueParam;
+                            // of those columns are taken from the map entries of SMS event 0's
+                            // Enable, NumberIndex and Text, which are not cases in this switch.
+                            ParameterInfo smsEventEnableParam;
+                            ParameterInfo smsEventNumberIndexParam;
+                            ParameterInfo smsEventTextParam;
                             // If any of the three helper entries is missing, continue moves
                             // straight to the next key. The same warning is then logged once for
                             // each of the 40 SMS event keys.
-                            if (!GpsTcpParameterMapping.ParameterIdsMap.TryGetValue((GpsTcpParameterId)11001, out smsActionIoElementParam) ||
-                               !GpsTcpParameterMapping.ParameterIdsMap.TryGetValue((GpsTcpParameterId)11002, out smsActionSetValueParam) ||
-                               !GpsTcpParameterMapping.ParameterIdsMap.TryGetValue((GpsTcpParameterId)11003, out smsActionClearValueParam))
+                            if (!GpsTcpParameterMapping.ParameterIdsMap.TryGetValue(GpsTcpParameterId.SmsEvent_0_Enable, out smsEventEnableParam) ||
+                               !GpsTcpParameterMapping.ParameterIdsMap.TryGetValue(GpsTcpParameterId.SmsEvent_0_NumberIndex, out smsEventNumberIndexParam) ||
+                               !GpsTcpParameterMapping.ParameterIdsMap.TryGetValue(GpsTcpParameterId.SmsEvent_0_Text, out smsEventTextParam))
                             {
                                 _log.Warn("Could not get parameter info for SMS Event!");
                                 continue;
@@ -299,17 +299,17 @@ namespace FM11YXConfigurator.Protocol
                             // The table and row come from the SMS event's own entry, and only the
                             // column names come from the helper entries. So each event reads its
                             // own row.
-                            object ioElementValue = GetValue(parameterInfo.Table, parameterInfo.RowIndex, smsActionIoElementParam.Column);
-                            object smsActionSetValue = GetValue(parameterInfo.Table, parameterInfo.RowIndex, smsActionSetValueParam.Column);
-                            object smsActionClearValue = GetValue(parameterInfo.Table, parameterInfo.RowIndex, smsActionClearValueParam.Column);
-                            // Values are joined in the fixed order element, set value, clear
-                            // value. For example, 21, 1 and 0 give "21,1,0".
-                            var smsActionStr = string.Format("{0},{1},{2}", ioElementValue, smsActionSetValue, smsActionClearValue);
+                            object enableValue = GetValue(parameterInfo.Table, parameterInfo.RowIndex, smsEventEnableParam.Column);
+                            object numberIndexValue = GetValue(parameterInfo.Table, parameterInfo.RowIndex, smsEventNumberIndexParam.Column);
+                            object textValue = GetValue(parameterInfo.Table, parameterInfo.RowIndex, smsEventTextParam.Column);
+                            // Values are joined in the fixed order enable, number index, text.
+                            // For example, 1, 2 and "Alarm" give "1,2,Alarm".
+                            var smsEventStr = string.Format("{0},{1},{2}", enableValue, numberIndexValue, textValue);
                             // This parameter is not keyed by the enum id. It uses the
                             // four-argument constructor with 0 and the row index plus 100, so row
                             // 0 gives 100 and row 39 gives 139. Two events that map to the same
                             // row produce the same number.
-                            parameters.Add(new ConfigParameter(0, parameterInfo.RowIndex + 100, smsActionStr, FM11YXConfigurator.Protocol.ParameterType.Unknown));
+                            parameters.Add(new ConfigParameter(0, parameterInfo.RowIndex + 100, smsEventStr, FM11YXConfigurator.Protocol.ParameterType.Unknown));
                             #endregion
                             break;
 
@@ -323,8 +323,7 @@ namespace FM11YXConfigurator.Protocol
                         case GpsTcpParameterId.Trip_ContinuousCounting:
                             #region
 
-                            var val = GetValue(parameterInfo);
-                            parameters.Add(new ConfigParameter((int)parameterId, val));
+                            parameters.Add(new ConfigParameter((int)parameterId, GetValue(parameterInfo)));
                             #endregion
                             break;
 
@@ -671,7 +670,7 @@ namespace FM11YXConfigurator.Protocol
                     var values = parameter.Value.Split(new[] { ',' }, 3);
                     for (int i = 0; i < values.Length; i++)
                     {
-                        var column = GpsTcpParameterMapping.ParameterIdsMap[(GpsTcpParameterId)(11001 + i)].Column;
+                        var column = GpsTcpParameterMapping.ParameterIdsMap[GpsTcpParameterId.SmsEvent_0_Enable + (ushort)i].Column;
                         row[column] = ToColumnValue(row.Table.Columns[column], values[i]);
                     }
                     continue;

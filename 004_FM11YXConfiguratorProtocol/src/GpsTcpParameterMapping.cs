@@ -226,10 +226,6 @@ namespace FM11YXConfigurator.Protocol
 
         private const string Eventnum_AuthPhoneNum_Column = "AuthPhoneNum";
 
-        /// <summary>
-        /// The map writes the column as the literal "Eventnum" instead of this constant. The two
-        /// strings are equal, so either one reaches the same column.
-        /// </summary>
         private const string SmsEvent_EventnumId_Column = "EventnumId";
         private const string SmsEvent_Eventnum_Column = "Eventnum";
         private const string SmsEvent_Enable_Column = "Enable";
@@ -239,23 +235,12 @@ namespace FM11YXConfigurator.Protocol
         private const string SmsEvent_NumberIndex_Column = "NumberIndex";
         private const string SmsEvent_Text_Column = "Text";
 
-        /// <summary>
-        /// SleepTimeout is mapped with the literal "SleepTMO" for both table and column. That
-        /// literal equals this constant and SleepTimeoutTable.
-        /// </summary>
         private const string SleepTimeout_SleepTimeout_Column = "SleepTMO";
 
         private const string SmsEventCurrentNumber_CurrentRowIndex_Column = "CurRowIndex";
 
-        /// <summary>
-        /// DismissTS is mapped with the literal "DismissTS" for both table and column.
-        /// That literal equals these constants.
-        /// </summary>
         private const string DismissTS_DismissTS_Column = "DismissTS";
 
-        /// <summary>
-        /// Gnss is mapped with the literal "Gnss" for both table and column.
-        /// </summary>
         private const string Gnss_Gnss_Column = "Gnss";
 
         #endregion
@@ -776,253 +761,253 @@ namespace FM11YXConfigurator.Protocol
 
                 { GpsTcpParameterId.Version, new ParameterInfo(ProfileTable, 0, Profile_Version_Column) },
 
-                { GpsTcpParameterId.SleepTimeout, new ParameterInfo("SleepTMO", 0, "SleepTMO") },
+                { GpsTcpParameterId.SleepTimeout, new ParameterInfo(SleepTimeoutTable, 0, SleepTimeout_SleepTimeout_Column) },
 
                 //Eventnum
-                { GpsTcpParameterId.EventNum, new ParameterInfo("Eventnum", 0, "AuthPhoneNum") },
+                { GpsTcpParameterId.EventNum, new ParameterInfo(EventnumTable, 0, Eventnum_AuthPhoneNum_Column) },
                
                 //SmsEvent0
-                { GpsTcpParameterId.SmsEvent_0_IoElementIndex, new ParameterInfo(SmsEventTable, 0, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_0_Enable, new ParameterInfo(SmsEventTable, 0, "Enable") },
+                { GpsTcpParameterId.SmsEvent_0_IoElementIndex, new ParameterInfo(SmsEventTable, 0, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_0_Enable, new ParameterInfo(SmsEventTable, 0, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_0_NumberIndex, new ParameterInfo(SmsEventTable, 0, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_0_Text, new ParameterInfo(SmsEventTable, 0, SmsEvent_Text_Column) },
 
                 //SmsEvent1
-                { GpsTcpParameterId.SmsEvent_1_IoElementIndex, new ParameterInfo(SmsEventTable, 1, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_1_Enable, new ParameterInfo(SmsEventTable, 1, "Enable") },
+                { GpsTcpParameterId.SmsEvent_1_IoElementIndex, new ParameterInfo(SmsEventTable, 1, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_1_Enable, new ParameterInfo(SmsEventTable, 1, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_1_NumberIndex, new ParameterInfo(SmsEventTable, 1, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_1_Text, new ParameterInfo(SmsEventTable, 1, SmsEvent_Text_Column) },
 
                 //SmsEvent2
-                { GpsTcpParameterId.SmsEvent_2_IoElementIndex, new ParameterInfo(SmsEventTable, 2, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_2_Enable, new ParameterInfo(SmsEventTable, 2, "Enable") },
+                { GpsTcpParameterId.SmsEvent_2_IoElementIndex, new ParameterInfo(SmsEventTable, 2, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_2_Enable, new ParameterInfo(SmsEventTable, 2, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_2_NumberIndex, new ParameterInfo(SmsEventTable, 2, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_2_Text, new ParameterInfo(SmsEventTable, 2, SmsEvent_Text_Column) },
 
                 //SmsEvent3
-                { GpsTcpParameterId.SmsEvent_3_IoElementIndex, new ParameterInfo(SmsEventTable, 3, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_3_Enable, new ParameterInfo(SmsEventTable, 3, "Enable") },
+                { GpsTcpParameterId.SmsEvent_3_IoElementIndex, new ParameterInfo(SmsEventTable, 3, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_3_Enable, new ParameterInfo(SmsEventTable, 3, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_3_NumberIndex, new ParameterInfo(SmsEventTable, 3, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_3_Text, new ParameterInfo(SmsEventTable, 3, SmsEvent_Text_Column) },
 
                 //SmsEvent4
-                { GpsTcpParameterId.SmsEvent_4_IoElementIndex, new ParameterInfo(SmsEventTable, 4, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_4_Enable, new ParameterInfo(SmsEventTable, 4, "Enable") },
+                { GpsTcpParameterId.SmsEvent_4_IoElementIndex, new ParameterInfo(SmsEventTable, 4, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_4_Enable, new ParameterInfo(SmsEventTable, 4, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_4_NumberIndex, new ParameterInfo(SmsEventTable, 4, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_4_Text, new ParameterInfo(SmsEventTable, 4, SmsEvent_Text_Column) },
 
                 //SmsEvent5
-                { GpsTcpParameterId.SmsEvent_5_IoElementIndex, new ParameterInfo(SmsEventTable, 5, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_5_Enable, new ParameterInfo(SmsEventTable, 5, "Enable") },
+                { GpsTcpParameterId.SmsEvent_5_IoElementIndex, new ParameterInfo(SmsEventTable, 5, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_5_Enable, new ParameterInfo(SmsEventTable, 5, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_5_NumberIndex, new ParameterInfo(SmsEventTable, 5, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_5_Text, new ParameterInfo(SmsEventTable, 5, SmsEvent_Text_Column) },
 
                 //SmsEvent6
-                { GpsTcpParameterId.SmsEvent_6_IoElementIndex, new ParameterInfo(SmsEventTable, 6, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_6_Enable, new ParameterInfo(SmsEventTable, 6, "Enable") },
+                { GpsTcpParameterId.SmsEvent_6_IoElementIndex, new ParameterInfo(SmsEventTable, 6, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_6_Enable, new ParameterInfo(SmsEventTable, 6, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_6_NumberIndex, new ParameterInfo(SmsEventTable, 6, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_6_Text, new ParameterInfo(SmsEventTable, 6, SmsEvent_Text_Column) },
 
                 //SmsEvent7
-                { GpsTcpParameterId.SmsEvent_7_IoElementIndex, new ParameterInfo(SmsEventTable, 7, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_7_Enable, new ParameterInfo(SmsEventTable, 7, "Enable") },
+                { GpsTcpParameterId.SmsEvent_7_IoElementIndex, new ParameterInfo(SmsEventTable, 7, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_7_Enable, new ParameterInfo(SmsEventTable, 7, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_7_NumberIndex, new ParameterInfo(SmsEventTable, 7, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_7_Text, new ParameterInfo(SmsEventTable, 7, SmsEvent_Text_Column) },
 
                 //SmsEvent8
-                { GpsTcpParameterId.SmsEvent_8_IoElementIndex, new ParameterInfo(SmsEventTable, 8, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_8_Enable, new ParameterInfo(SmsEventTable, 8, "Enable") },
+                { GpsTcpParameterId.SmsEvent_8_IoElementIndex, new ParameterInfo(SmsEventTable, 8, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_8_Enable, new ParameterInfo(SmsEventTable, 8, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_8_NumberIndex, new ParameterInfo(SmsEventTable, 8, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_8_Text, new ParameterInfo(SmsEventTable, 8, SmsEvent_Text_Column) },
 
                 //SmsEvent9
-                { GpsTcpParameterId.SmsEvent_9_IoElementIndex, new ParameterInfo(SmsEventTable, 9, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_9_Enable, new ParameterInfo(SmsEventTable, 9, "Enable") },
+                { GpsTcpParameterId.SmsEvent_9_IoElementIndex, new ParameterInfo(SmsEventTable, 9, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_9_Enable, new ParameterInfo(SmsEventTable, 9, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_9_NumberIndex, new ParameterInfo(SmsEventTable, 9, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_9_Text, new ParameterInfo(SmsEventTable, 9, SmsEvent_Text_Column) },
 
                 //SmsEvent10
-                { GpsTcpParameterId.SmsEvent_10_IoElementIndex, new ParameterInfo(SmsEventTable, 10, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_10_Enable, new ParameterInfo(SmsEventTable, 10, "Enable") },
+                { GpsTcpParameterId.SmsEvent_10_IoElementIndex, new ParameterInfo(SmsEventTable, 10, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_10_Enable, new ParameterInfo(SmsEventTable, 10, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_10_NumberIndex, new ParameterInfo(SmsEventTable, 10, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_10_Text, new ParameterInfo(SmsEventTable, 10, SmsEvent_Text_Column) },
 
                 //SmsEvent11
-                { GpsTcpParameterId.SmsEvent_11_IoElementIndex, new ParameterInfo(SmsEventTable, 11, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_11_Enable, new ParameterInfo(SmsEventTable, 11, "Enable") },
+                { GpsTcpParameterId.SmsEvent_11_IoElementIndex, new ParameterInfo(SmsEventTable, 11, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_11_Enable, new ParameterInfo(SmsEventTable, 11, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_11_NumberIndex, new ParameterInfo(SmsEventTable, 11, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_11_Text, new ParameterInfo(SmsEventTable, 11, SmsEvent_Text_Column) },
 
                 //SmsEvent12
-                { GpsTcpParameterId.SmsEvent_12_IoElementIndex, new ParameterInfo(SmsEventTable, 12, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_12_Enable, new ParameterInfo(SmsEventTable, 12, "Enable") },
+                { GpsTcpParameterId.SmsEvent_12_IoElementIndex, new ParameterInfo(SmsEventTable, 12, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_12_Enable, new ParameterInfo(SmsEventTable, 12, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_12_NumberIndex, new ParameterInfo(SmsEventTable, 12, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_12_Text, new ParameterInfo(SmsEventTable, 12, SmsEvent_Text_Column) },
 
                 //SmsEvent13
-                { GpsTcpParameterId.SmsEvent_13_IoElementIndex, new ParameterInfo(SmsEventTable, 13, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_13_Enable, new ParameterInfo(SmsEventTable, 13, "Enable") },
+                { GpsTcpParameterId.SmsEvent_13_IoElementIndex, new ParameterInfo(SmsEventTable, 13, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_13_Enable, new ParameterInfo(SmsEventTable, 13, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_13_NumberIndex, new ParameterInfo(SmsEventTable, 13, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_13_Text, new ParameterInfo(SmsEventTable, 13, SmsEvent_Text_Column) },
 
                 //SmsEvent14
-                { GpsTcpParameterId.SmsEvent_14_IoElementIndex, new ParameterInfo(SmsEventTable, 14, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_14_Enable, new ParameterInfo(SmsEventTable, 14, "Enable") },
+                { GpsTcpParameterId.SmsEvent_14_IoElementIndex, new ParameterInfo(SmsEventTable, 14, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_14_Enable, new ParameterInfo(SmsEventTable, 14, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_14_NumberIndex, new ParameterInfo(SmsEventTable, 14, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_14_Text, new ParameterInfo(SmsEventTable, 14, SmsEvent_Text_Column) },
 
                 //SmsEvent15
-                { GpsTcpParameterId.SmsEvent_15_IoElementIndex, new ParameterInfo(SmsEventTable, 15, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_15_Enable, new ParameterInfo(SmsEventTable, 15, "Enable") },
+                { GpsTcpParameterId.SmsEvent_15_IoElementIndex, new ParameterInfo(SmsEventTable, 15, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_15_Enable, new ParameterInfo(SmsEventTable, 15, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_15_NumberIndex, new ParameterInfo(SmsEventTable, 15, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_15_Text, new ParameterInfo(SmsEventTable, 15, SmsEvent_Text_Column) },
 
                 //SmsEvent16
-                { GpsTcpParameterId.SmsEvent_16_IoElementIndex, new ParameterInfo(SmsEventTable, 16, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_16_Enable, new ParameterInfo(SmsEventTable, 16, "Enable") },
+                { GpsTcpParameterId.SmsEvent_16_IoElementIndex, new ParameterInfo(SmsEventTable, 16, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_16_Enable, new ParameterInfo(SmsEventTable, 16, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_16_NumberIndex, new ParameterInfo(SmsEventTable, 16, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_16_Text, new ParameterInfo(SmsEventTable, 16, SmsEvent_Text_Column) },
 
                 //SmsEvent17
-                { GpsTcpParameterId.SmsEvent_17_IoElementIndex, new ParameterInfo(SmsEventTable, 17, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_17_Enable, new ParameterInfo(SmsEventTable, 17, "Enable") },
+                { GpsTcpParameterId.SmsEvent_17_IoElementIndex, new ParameterInfo(SmsEventTable, 17, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_17_Enable, new ParameterInfo(SmsEventTable, 17, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_17_NumberIndex, new ParameterInfo(SmsEventTable, 17, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_17_Text, new ParameterInfo(SmsEventTable, 17, SmsEvent_Text_Column) },
 
                 //SmsEvent18
-                { GpsTcpParameterId.SmsEvent_18_IoElementIndex, new ParameterInfo(SmsEventTable, 18, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_18_Enable, new ParameterInfo(SmsEventTable, 18, "Enable") },
+                { GpsTcpParameterId.SmsEvent_18_IoElementIndex, new ParameterInfo(SmsEventTable, 18, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_18_Enable, new ParameterInfo(SmsEventTable, 18, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_18_NumberIndex, new ParameterInfo(SmsEventTable, 18, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_18_Text, new ParameterInfo(SmsEventTable, 18, SmsEvent_Text_Column) },
 
                 //SmsEvent19
-                { GpsTcpParameterId.SmsEvent_19_IoElementIndex, new ParameterInfo(SmsEventTable, 19, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_19_Enable, new ParameterInfo(SmsEventTable, 19, "Enable") },
+                { GpsTcpParameterId.SmsEvent_19_IoElementIndex, new ParameterInfo(SmsEventTable, 19, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_19_Enable, new ParameterInfo(SmsEventTable, 19, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_19_NumberIndex, new ParameterInfo(SmsEventTable, 19, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_19_Text, new ParameterInfo(SmsEventTable, 19, SmsEvent_Text_Column) },
 
                 //SmsEvent20
-                { GpsTcpParameterId.SmsEvent_20_IoElementIndex, new ParameterInfo(SmsEventTable, 20, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_20_Enable, new ParameterInfo(SmsEventTable, 20, "Enable") },
+                { GpsTcpParameterId.SmsEvent_20_IoElementIndex, new ParameterInfo(SmsEventTable, 20, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_20_Enable, new ParameterInfo(SmsEventTable, 20, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_20_NumberIndex, new ParameterInfo(SmsEventTable, 20, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_20_Text, new ParameterInfo(SmsEventTable, 20, SmsEvent_Text_Column) },
 
                 //SmsEvent21
-                { GpsTcpParameterId.SmsEvent_21_IoElementIndex, new ParameterInfo(SmsEventTable, 21, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_21_Enable, new ParameterInfo(SmsEventTable, 21, "Enable") },
+                { GpsTcpParameterId.SmsEvent_21_IoElementIndex, new ParameterInfo(SmsEventTable, 21, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_21_Enable, new ParameterInfo(SmsEventTable, 21, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_21_NumberIndex, new ParameterInfo(SmsEventTable, 21, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_21_Text, new ParameterInfo(SmsEventTable, 21, SmsEvent_Text_Column) },
 
                 //SmsEvent22
-                { GpsTcpParameterId.SmsEvent_22_IoElementIndex, new ParameterInfo(SmsEventTable, 22, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_22_Enable, new ParameterInfo(SmsEventTable, 22, "Enable") },
+                { GpsTcpParameterId.SmsEvent_22_IoElementIndex, new ParameterInfo(SmsEventTable, 22, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_22_Enable, new ParameterInfo(SmsEventTable, 22, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_22_NumberIndex, new ParameterInfo(SmsEventTable, 22, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_22_Text, new ParameterInfo(SmsEventTable, 22, SmsEvent_Text_Column) },
 
                 //SmsEvent23
-                { GpsTcpParameterId.SmsEvent_23_IoElementIndex, new ParameterInfo(SmsEventTable, 23, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_23_Enable, new ParameterInfo(SmsEventTable, 23, "Enable") },
+                { GpsTcpParameterId.SmsEvent_23_IoElementIndex, new ParameterInfo(SmsEventTable, 23, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_23_Enable, new ParameterInfo(SmsEventTable, 23, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_23_NumberIndex, new ParameterInfo(SmsEventTable, 23, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_23_Text, new ParameterInfo(SmsEventTable, 23, SmsEvent_Text_Column) },
 
                 //SmsEvent24
-                { GpsTcpParameterId.SmsEvent_24_IoElementIndex, new ParameterInfo(SmsEventTable, 24, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_24_Enable, new ParameterInfo(SmsEventTable, 24, "Enable") },
+                { GpsTcpParameterId.SmsEvent_24_IoElementIndex, new ParameterInfo(SmsEventTable, 24, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_24_Enable, new ParameterInfo(SmsEventTable, 24, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_24_NumberIndex, new ParameterInfo(SmsEventTable, 24, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_24_Text, new ParameterInfo(SmsEventTable, 24, SmsEvent_Text_Column) },
 
                 //SmsEvent25
-                { GpsTcpParameterId.SmsEvent_25_IoElementIndex, new ParameterInfo(SmsEventTable, 25, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_25_Enable, new ParameterInfo(SmsEventTable, 25, "Enable") },
+                { GpsTcpParameterId.SmsEvent_25_IoElementIndex, new ParameterInfo(SmsEventTable, 25, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_25_Enable, new ParameterInfo(SmsEventTable, 25, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_25_NumberIndex, new ParameterInfo(SmsEventTable, 25, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_25_Text, new ParameterInfo(SmsEventTable, 25, SmsEvent_Text_Column) },
 
                 //SmsEvent26
-                { GpsTcpParameterId.SmsEvent_26_IoElementIndex, new ParameterInfo(SmsEventTable, 26, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_26_Enable, new ParameterInfo(SmsEventTable, 26, "Enable") },
+                { GpsTcpParameterId.SmsEvent_26_IoElementIndex, new ParameterInfo(SmsEventTable, 26, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_26_Enable, new ParameterInfo(SmsEventTable, 26, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_26_NumberIndex, new ParameterInfo(SmsEventTable, 26, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_26_Text, new ParameterInfo(SmsEventTable, 26, SmsEvent_Text_Column) },
 
                 //SmsEvent27
-                { GpsTcpParameterId.SmsEvent_27_IoElementIndex, new ParameterInfo(SmsEventTable, 27, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_27_Enable, new ParameterInfo(SmsEventTable, 27, "Enable") },
+                { GpsTcpParameterId.SmsEvent_27_IoElementIndex, new ParameterInfo(SmsEventTable, 27, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_27_Enable, new ParameterInfo(SmsEventTable, 27, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_27_NumberIndex, new ParameterInfo(SmsEventTable, 27, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_27_Text, new ParameterInfo(SmsEventTable, 27, SmsEvent_Text_Column) },
 
                 //SmsEvent28
-                { GpsTcpParameterId.SmsEvent_28_IoElementIndex, new ParameterInfo(SmsEventTable, 28, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_28_Enable, new ParameterInfo(SmsEventTable, 28, "Enable") },
+                { GpsTcpParameterId.SmsEvent_28_IoElementIndex, new ParameterInfo(SmsEventTable, 28, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_28_Enable, new ParameterInfo(SmsEventTable, 28, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_28_NumberIndex, new ParameterInfo(SmsEventTable, 28, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_28_Text, new ParameterInfo(SmsEventTable, 28, SmsEvent_Text_Column) },
 
                 //SmsEvent29
-                { GpsTcpParameterId.SmsEvent_29_IoElementIndex, new ParameterInfo(SmsEventTable, 29, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_29_Enable, new ParameterInfo(SmsEventTable, 29, "Enable") },
+                { GpsTcpParameterId.SmsEvent_29_IoElementIndex, new ParameterInfo(SmsEventTable, 29, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_29_Enable, new ParameterInfo(SmsEventTable, 29, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_29_NumberIndex, new ParameterInfo(SmsEventTable, 29, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_29_Text, new ParameterInfo(SmsEventTable, 29, SmsEvent_Text_Column) },
 
                 //SmsEvent30
-                { GpsTcpParameterId.SmsEvent_30_IoElementIndex, new ParameterInfo(SmsEventTable, 30, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_30_Enable, new ParameterInfo(SmsEventTable, 30, "Enable") },
+                { GpsTcpParameterId.SmsEvent_30_IoElementIndex, new ParameterInfo(SmsEventTable, 30, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_30_Enable, new ParameterInfo(SmsEventTable, 30, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_30_NumberIndex, new ParameterInfo(SmsEventTable, 30, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_30_Text, new ParameterInfo(SmsEventTable, 30, SmsEvent_Text_Column) },
 
                 //SmsEvent31
-                { GpsTcpParameterId.SmsEvent_31_IoElementIndex, new ParameterInfo(SmsEventTable, 31, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_31_Enable, new ParameterInfo(SmsEventTable, 31, "Enable") },
+                { GpsTcpParameterId.SmsEvent_31_IoElementIndex, new ParameterInfo(SmsEventTable, 31, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_31_Enable, new ParameterInfo(SmsEventTable, 31, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_31_NumberIndex, new ParameterInfo(SmsEventTable, 31, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_31_Text, new ParameterInfo(SmsEventTable, 31, SmsEvent_Text_Column) },
 
                 //SmsEvent32
-                { GpsTcpParameterId.SmsEvent_32_IoElementIndex, new ParameterInfo(SmsEventTable, 32, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_32_Enable, new ParameterInfo(SmsEventTable, 32, "Enable") },
+                { GpsTcpParameterId.SmsEvent_32_IoElementIndex, new ParameterInfo(SmsEventTable, 32, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_32_Enable, new ParameterInfo(SmsEventTable, 32, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_32_NumberIndex, new ParameterInfo(SmsEventTable, 32, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_32_Text, new ParameterInfo(SmsEventTable, 32, SmsEvent_Text_Column) },
 
                 //SmsEvent33
-                { GpsTcpParameterId.SmsEvent_33_IoElementIndex, new ParameterInfo(SmsEventTable, 33, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_33_Enable, new ParameterInfo(SmsEventTable, 33, "Enable") },
+                { GpsTcpParameterId.SmsEvent_33_IoElementIndex, new ParameterInfo(SmsEventTable, 33, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_33_Enable, new ParameterInfo(SmsEventTable, 33, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_33_NumberIndex, new ParameterInfo(SmsEventTable, 33, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_33_Text, new ParameterInfo(SmsEventTable, 33, SmsEvent_Text_Column) },
 
                 //SmsEvent34
-                { GpsTcpParameterId.SmsEvent_34_IoElementIndex, new ParameterInfo(SmsEventTable, 34, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_34_Enable, new ParameterInfo(SmsEventTable, 34, "Enable") },
+                { GpsTcpParameterId.SmsEvent_34_IoElementIndex, new ParameterInfo(SmsEventTable, 34, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_34_Enable, new ParameterInfo(SmsEventTable, 34, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_34_NumberIndex, new ParameterInfo(SmsEventTable, 34, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_34_Text, new ParameterInfo(SmsEventTable, 34, SmsEvent_Text_Column) },
 
                 //SmsEvent35
-                { GpsTcpParameterId.SmsEvent_35_IoElementIndex, new ParameterInfo(SmsEventTable, 35, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_35_Enable, new ParameterInfo(SmsEventTable, 35, "Enable") },
+                { GpsTcpParameterId.SmsEvent_35_IoElementIndex, new ParameterInfo(SmsEventTable, 35, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_35_Enable, new ParameterInfo(SmsEventTable, 35, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_35_NumberIndex, new ParameterInfo(SmsEventTable, 35, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_35_Text, new ParameterInfo(SmsEventTable, 35, SmsEvent_Text_Column) },
 
                 //SmsEvent36
-                { GpsTcpParameterId.SmsEvent_36_IoElementIndex, new ParameterInfo(SmsEventTable, 36, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_36_Enable, new ParameterInfo(SmsEventTable, 36, "Enable") },
+                { GpsTcpParameterId.SmsEvent_36_IoElementIndex, new ParameterInfo(SmsEventTable, 36, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_36_Enable, new ParameterInfo(SmsEventTable, 36, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_36_NumberIndex, new ParameterInfo(SmsEventTable, 36, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_36_Text, new ParameterInfo(SmsEventTable, 36, SmsEvent_Text_Column) },
 
                 //SmsEvent37
-                { GpsTcpParameterId.SmsEvent_37_IoElementIndex, new ParameterInfo(SmsEventTable, 37, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_37_Enable, new ParameterInfo(SmsEventTable, 37, "Enable") },
+                { GpsTcpParameterId.SmsEvent_37_IoElementIndex, new ParameterInfo(SmsEventTable, 37, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_37_Enable, new ParameterInfo(SmsEventTable, 37, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_37_NumberIndex, new ParameterInfo(SmsEventTable, 37, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_37_Text, new ParameterInfo(SmsEventTable, 37, SmsEvent_Text_Column) },
 
                 //SmsEvent38
-                { GpsTcpParameterId.SmsEvent_38_IoElementIndex, new ParameterInfo(SmsEventTable, 38, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_38_Enable, new ParameterInfo(SmsEventTable, 38, "Enable") },
+                { GpsTcpParameterId.SmsEvent_38_IoElementIndex, new ParameterInfo(SmsEventTable, 38, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_38_Enable, new ParameterInfo(SmsEventTable, 38, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_38_NumberIndex, new ParameterInfo(SmsEventTable, 38, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_38_Text, new ParameterInfo(SmsEventTable, 38, SmsEvent_Text_Column) },
 
                 //SmsEvent39
-                { GpsTcpParameterId.SmsEvent_39_IoElementIndex, new ParameterInfo(SmsEventTable, 39, "Eventnum") },
-                { GpsTcpParameterId.SmsEvent_39_Enable, new ParameterInfo(SmsEventTable, 39, "Enable") },
+                { GpsTcpParameterId.SmsEvent_39_IoElementIndex, new ParameterInfo(SmsEventTable, 39, SmsEvent_Eventnum_Column) },
+                { GpsTcpParameterId.SmsEvent_39_Enable, new ParameterInfo(SmsEventTable, 39, SmsEvent_Enable_Column) },
                 { GpsTcpParameterId.SmsEvent_39_NumberIndex, new ParameterInfo(SmsEventTable, 39, SmsEvent_NumberIndex_Column) },
                 { GpsTcpParameterId.SmsEvent_39_Text, new ParameterInfo(SmsEventTable, 39, SmsEvent_Text_Column) },
 
-                { GpsTcpParameterId.DismissTS, new ParameterInfo("DismissTS", 0, "DismissTS") },
-                { GpsTcpParameterId.Gnss, new ParameterInfo("Gnss", 0, "Gnss") },
+                { GpsTcpParameterId.DismissTS, new ParameterInfo(DismissTSTable, 0, DismissTS_DismissTS_Column) },
+                { GpsTcpParameterId.Gnss, new ParameterInfo(GnssTable, 0, Gnss_Gnss_Column) },
             };
         }
     }

@@ -89,8 +89,7 @@ namespace FM11YXConfigurator.Protocol.Parsing
                     row.Reserved5 = newValUint;
                 }
                 // Quotes around the last field stay part of the stored value.
-                var str25 = match.Groups["string25"].Value;
-                row.String25 = str25;
+                row.String25 = match.Groups["string25"].Value;
 
                 profile.System.AddSystemRow(row);
                 return true;
@@ -112,6 +111,6 @@ namespace FM11YXConfigurator.Protocol.Parsing
         /// <summary>
         /// Gets profile ID. All profiles have unique id's
         /// </summary>
-        public short ID { get { return 2; } }
+        public short ID { get { return (short)ParserID.System; } }
     }
 }

@@ -71,7 +71,7 @@ namespace FM11YXConfigurator.Protocol.Parsing
         /// <summary>
         /// Gets profile ID. All profiles have unique id's
         /// </summary>
-        public short ID { get { return 6; } }
+        public short ID { get { return (short)ParserID.Trip; } }
     }
 
 }

@@ -7,8 +7,6 @@ namespace FM11YXConfigurator.Protocol.Parsing
 
     internal class ProfileParserVersion : IProfileParser
     {
-        private string input;
-
         /// <summary>
         /// The version group is greedy, so it takes everything up to the last end token; the
         /// optional "Ver:" prefix is dropped.
@@ -28,7 +26,6 @@ namespace FM11YXConfigurator.Protocol.Parsing
             // version unchanged and returns false.
             var match = verRegex.Match(input);
             suppliedInputParsed =  match.Success;
-            this.input = input;
 
             if (match.Success)
             {
@@ -51,6 +48,6 @@ namespace FM11YXConfigurator.Protocol.Parsing
         /// <summary>
         /// Gets profile ID. All profiles have unique id's
         /// </summary>
-        public short ID { get { return 17; } }
+        public short ID { get { return (short)ParserID.Version; } }
     }
 }

@@ -33,7 +33,7 @@ namespace FM11YXConfigurator.Protocol.Parsing
         /// </summary>
         private static readonly Regex successSimpinStateRegex =
             new Regex(
-                        @"(?<warningSimPinState>WORKING,.+)",
+                        @"(?<successSimPinState>WORKING,.+)",
                         RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         private Match _simpinMatch;

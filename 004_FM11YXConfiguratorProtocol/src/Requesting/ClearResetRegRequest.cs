@@ -12,8 +12,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
             get
             {
                 // The command has no arguments, only the end token after the name.
-                string r = string.Format(".clr_reset_reg{0}", Constants.RequestPacketEndToken);
-                return r;
+                return string.Format(".clr_reset_reg{0}", Constants.RequestPacketEndToken);
             }
         }
 

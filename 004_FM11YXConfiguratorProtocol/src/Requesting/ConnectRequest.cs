@@ -13,8 +13,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
             get
             {
                 // Sends ":CFG_Connect:" and the end token.
-                var request = string.Format(Globalization.FormatProvider, ":CFG_Connect:{0}", Constants.RequestPacketEndToken);
-                return request;
+                return string.Format(Globalization.FormatProvider, ":CFG_Connect:{0}", Constants.RequestPacketEndToken);
             }
         }
 

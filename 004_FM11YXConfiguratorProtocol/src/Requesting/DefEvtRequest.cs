@@ -13,8 +13,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
             get
             {
                 // Sends ".defevt" and the end token.
-                var request = string.Format(Globalization.FormatProvider, ".defevt{0}", Constants.RequestPacketEndToken);
-                return request;
+                return string.Format(Globalization.FormatProvider, ".defevt{0}", Constants.RequestPacketEndToken);
             }
         }
 

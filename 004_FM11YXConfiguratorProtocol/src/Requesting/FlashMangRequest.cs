@@ -12,8 +12,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
             get
             {
                 // Sends ".flash_man" and the end token.
-                var request = string.Format(".flash_man{0}", Constants.RequestPacketEndToken);
-                return request;
+                return string.Format(".flash_man{0}", Constants.RequestPacketEndToken);
             }
         }
 

@@ -12,8 +12,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
             get
             {
                 // Sends ".getcfg" and the end token.
-                var request = string.Format(Globalization.FormatProvider, ".getcfg{0}", Constants.RequestPacketEndToken);
-                return request;
+                return string.Format(Globalization.FormatProvider, ".getcfg{0}", Constants.RequestPacketEndToken);
             }
         }
 

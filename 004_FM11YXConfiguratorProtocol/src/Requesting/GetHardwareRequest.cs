@@ -13,8 +13,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
             get
             {
                 // Sends ".get_hw" and the end token.
-                var request = string.Format(".get_hw{0}", Constants.RequestPacketEndToken);
-                return request;
+                return string.Format(".get_hw{0}", Constants.RequestPacketEndToken);
             }
         }
 

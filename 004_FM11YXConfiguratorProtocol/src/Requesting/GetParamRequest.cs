@@ -13,8 +13,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
             get
             {
                 // Sends "S:get_param:" and the end token.
-                var request = string.Format("S:get_param:{0}", Constants.RequestPacketEndToken);
-                return request;
+                return string.Format("S:get_param:{0}", Constants.RequestPacketEndToken);
             }
         }
 

@@ -11,8 +11,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
           get
           {
             // No arguments; the format provider has nothing here to format.
-            string r = string.Format(Globalization.FormatProvider, ".info{0}", Constants.RequestPacketEndToken);
-            return r;
+            return string.Format(Globalization.FormatProvider, ".info{0}", Constants.RequestPacketEndToken);
           }
         }
 

@@ -14,8 +14,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
             get
             {
                 // Sends "f:get_records_info" and the end token.
-                var request = string.Format(Globalization.FormatProvider, "f:get_records_info{0}", Constants.RequestPacketEndToken);
-                return request;
+                return string.Format(Globalization.FormatProvider, "f:get_records_info{0}", Constants.RequestPacketEndToken);
             }
         }
 

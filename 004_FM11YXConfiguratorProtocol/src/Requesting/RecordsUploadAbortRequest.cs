@@ -14,8 +14,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
             get
             {
                 // Sends "f:upload_abort" and the end token.
-                var request = string.Format(Globalization.FormatProvider, "f:upload_abort{0}", Constants.RequestPacketEndToken);
-                return request;
+                return string.Format(Globalization.FormatProvider, "f:upload_abort{0}", Constants.RequestPacketEndToken);
             }
         }
 

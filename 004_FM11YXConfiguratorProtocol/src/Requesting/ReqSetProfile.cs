@@ -196,23 +196,19 @@ namespace FM11YXConfigurator.Protocol.Requesting
 
         private static string DoubleToString(object value)
         {
-            var dalueValue = 0.0d;
+            var doubleValue = 0.0d;
             // The value is read with the current culture and written with the invariant one, so
             // the device always gets a dot decimal; text that does not parse is sent as 0.
-            double.TryParse(value.ToString(), NumberStyles.Float, CultureInfo.CurrentCulture, out dalueValue);
-            var str = string.Format(Globalization.FormatProvider, "{0}", dalueValue.ToString(CultureInfo.InvariantCulture.NumberFormat));
-            return str;
+            double.TryParse(value.ToString(), NumberStyles.Float, CultureInfo.CurrentCulture, out doubleValue);
+            return string.Format(Globalization.FormatProvider, "{0}", doubleValue.ToString(CultureInfo.InvariantCulture.NumberFormat));
         }
 
         public override string ToString()
         {
             // Format: prefix, comma separated values, then the end token; for example "S:GNSS:1,0"
             // and the token.
-            var request = string.Format("{0}{2}{1}", Prefix, Constants.RequestPacketEndToken, string.Join(",", _requestValues.Select(x =>
-                                                                                                         {
-                                                                                                             return GetStringRepresentation(x.GetType(), x);
-                                                                                                         }).ToArray()));
-            return request;
+            return string.Format("{0}{2}{1}", Prefix, Constants.RequestPacketEndToken,
+                string.Join(",", _requestValues.Select(x => GetStringRepresentation(x.GetType(), x)).ToArray()));
         }
 
         /// <summary>

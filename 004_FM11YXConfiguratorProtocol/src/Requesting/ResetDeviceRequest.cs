@@ -12,8 +12,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
             get
             {
                 // No arguments, only the end token after the name.
-                string r = string.Format(Globalization.FormatProvider, ".reset{0}", Constants.RequestPacketEndToken);
-                return r;
+                return string.Format(Globalization.FormatProvider, ".reset{0}", Constants.RequestPacketEndToken);
             }
         }
         #endregion

@@ -20,8 +20,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
           {
             // The stored profile number does not appear in the command; the same text is sent for
             // any profile.
-            string r = string.Format(Globalization.FormatProvider, "P:Flash:{0}", Constants.RequestPacketEndToken);
-            return r;
+            return string.Format(Globalization.FormatProvider, "P:Flash:{0}", Constants.RequestPacketEndToken);
           }
         }
 

@@ -22,8 +22,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
       get
       {
         // The PIN is inserted as given, with no check on length or digits.
-        string r = string.Format(":simpin_reg:{0}{1}", Pin, Constants.RequestPacketEndToken);
-        return r;
+        return string.Format(":simpin_reg:{0}{1}", Pin, Constants.RequestPacketEndToken);
       }
     }
 

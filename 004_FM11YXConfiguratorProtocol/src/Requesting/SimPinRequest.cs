@@ -11,8 +11,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
       get
       {
         // The colon before the end token stays even with no value.
-        string r = string.Format(":simpin_stt:{0}",  Constants.RequestPacketEndToken);
-        return r;
+        return string.Format(":simpin_stt:{0}",  Constants.RequestPacketEndToken);
       }
     }
 

@@ -20,8 +20,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
       get
       {
         // The key is inserted as given, with no encoding or check.
-        string r = string.Format(":CFG_Unlock:{0}{1}", Key, Constants.RequestPacketEndToken);
-        return r;
+        return string.Format(":CFG_Unlock:{0}{1}", Key, Constants.RequestPacketEndToken);
       }
     }
 

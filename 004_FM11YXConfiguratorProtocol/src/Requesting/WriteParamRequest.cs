@@ -12,8 +12,7 @@ namespace FM11YXConfigurator.Protocol.Requesting
             get
             {
                 // Sends "S:write_param:" and the end token.
-                var request = string.Format("S:write_param:{0}", Constants.RequestPacketEndToken);
-                return request;
+                return string.Format("S:write_param:{0}", Constants.RequestPacketEndToken);
             }
         }
 
