@@ -44,7 +44,7 @@ namespace FM11YXConfigurator.Configuration
 
 		public static int CalcBytesAvailable()
 		{
-			int beavail = 0;
+			int bytesUsed = 0;
 
 			if (HardwareRevision == null)
 				return 0;
@@ -57,21 +57,21 @@ namespace FM11YXConfigurator.Configuration
 
 				// Each configured IO must have exactly one matching row in the profile; [0] throws
 				// when none exists.
-				DataRow cnfioRow = _profile.IO.Select("IOId=" + io.Id)[0];
+				DataRow ioRow = _profile.IO.Select("IOId=" + io.Id)[0];
 
-				var status = (IOStatus)Enum.ToObject(typeof(IOStatus), cnfioRow["Enable"]);
+				var status = (IOStatus)Enum.ToObject(typeof(IOStatus), ioRow["Enable"]);
 
 				// Enabled costs the element's full Size, Disabled costs nothing, and any other status
 				// costs one byte.
 				switch (status)
 				{
 					case IOStatus.Enabled:
-						beavail += io.Size;
+						bytesUsed += io.Size;
 						break;
 					case IOStatus.Disabled:
 						continue;
 					default:
-						beavail++;
+						bytesUsed++;
 						break;
 				}
 			}
@@ -79,7 +79,7 @@ namespace FM11YXConfigurator.Configuration
 			// The record holds 84 bytes. For example, two Enabled inputs of size 4 plus three inputs
 			// in another non-Disabled state use 11 bytes, which leaves 73. A negative result means the
 			// record is over budget.
-			return 84 - beavail;
+			return 84 - bytesUsed;
 		}
 	}
 }

@@ -76,7 +76,7 @@ namespace FM11YXConfigurator.Configuration
 			var controls = _configControlsTable.Values.OfType<ConfigurationPanelUserControl>();
 
 			foreach (ConfigurationPanelUserControl conf in controls)
-				conf.SetHardwreRevision(hardwareRevision);
+				conf.SetHardwareRevision(hardwareRevision);
 		}
 
 
@@ -89,9 +89,9 @@ namespace FM11YXConfigurator.Configuration
             yield return _simpleCfgControl;
 		}
 
-		public Control GetControl(Type qType)
+		public Control GetControl(Type type)
 		{
-			return _configControlsTable[qType] as Control;
+			return _configControlsTable[type] as Control;
 		}
 
 		public Control this[Type t]

@@ -71,7 +71,7 @@ namespace FM11YXConfigurator.Configuration
 		{
 		}
 
-		public void SetHardwreRevision(HardwareRevision hwRevision)
+		public void SetHardwareRevision(HardwareRevision hwRevision)
 		{
 			HardwareRevision = hwRevision;
 		}

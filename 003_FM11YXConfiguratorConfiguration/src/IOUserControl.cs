@@ -331,11 +331,11 @@ namespace FM11YXConfigurator.Configuration
         {
             if (generateEventComboBox.SelectedValue == null) 
                 return;
-            var op = Convert.ToInt16(generateEventComboBox.SelectedValue);
-            var op2 = Convert.ToInt16(IOEventGenerating.Monitoring);
+            var generateEvent = Convert.ToInt16(generateEventComboBox.SelectedValue);
+            var monitoring = Convert.ToInt16(IOEventGenerating.Monitoring);
             // Index 0 of the enable box is Disable. SMS events stay off for a disabled input and
             // for MonitoringOnly mode.
-            smsEventUserControl1.Enabled = (op != op2) && propertyInputEnableComboBox.SelectedIndex != 0;
+            smsEventUserControl1.Enabled = (generateEvent != monitoring) && propertyInputEnableComboBox.SelectedIndex != 0;
         }
 
         private void priorityComboBox_SelectedValueChanged(object sender, EventArgs e)

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using FM11YXConfigurator.Configuration.ControlsEx;
 using FM11YXConfigurator.Configuration.Properties;
-using global::FM11YXConfigurator.Common;
+using FM11YXConfigurator.Common;
 
 namespace FM11YXConfigurator.Configuration
 {

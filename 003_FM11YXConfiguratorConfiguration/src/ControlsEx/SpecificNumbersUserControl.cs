@@ -8,7 +8,7 @@ using FM11YXConfigurator.Configuration.Properties;
 
 namespace FM11YXConfigurator.Configuration.ControlsEx
 {
-	[Designer(typeof(Designer))]
+	[Designer(typeof(SpecificNumbersUserControlDesigner))]
 	public class SpecificNumbersUserControl : TableLayoutPanel
 	{
 		private BindingSource _source;
@@ -97,7 +97,7 @@ namespace FM11YXConfigurator.Configuration.ControlsEx
 		}
 	}
 
-	class Designer : ControlDesigner
+	class SpecificNumbersUserControlDesigner : ControlDesigner
 	{
 		public override void InitializeNewComponent(System.Collections.IDictionary defaultValues)
 		{

@@ -4,7 +4,7 @@ namespace FM11YXConfigurator.Configuration.ControlsEx
     using System.Windows.Forms;
     using System.Windows.Forms.Design;
 
-    internal class _Designer : ControlDesigner
+    internal class SpecificNumbersTableDesigner : ControlDesigner
     {
         public override void InitializeNewComponent(IDictionary defaultValues)
         {
