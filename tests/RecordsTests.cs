@@ -26,14 +26,14 @@ namespace FM11YXConfigurator.Tests
                 EventHandler<RecordsDataReceivedEventArgs> onData = (s, e) =>
                 {
                     blocks.Add(e);
-                    if (blocks.Count == abortAfter) port.AbortRerodsReading = true;
+                    if (blocks.Count == abortAfter) port.AbortRecordsReading = true;
                     if (blocks.Count == stopAfter) stopNow.Set();
-                    if (port.AbortRerodsReading || e.DataBlockNumber == info) done.Set();
+                    if (port.AbortRecordsReading || e.DataBlockNumber == info) done.Set();
                 };
                 port.RecordsInfoReceived += onInfo;
                 port.RecordsDataReceived += onData;
                 Assert.NotNull(port.FindDevice(Port));
-                port.AbortRerodsReading = false;
+                port.AbortRecordsReading = false;
                 port.ReadRecords();
                 if (stopAfter > 0)
                 {

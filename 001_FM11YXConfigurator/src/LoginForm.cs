@@ -61,7 +61,7 @@ namespace FM11YXConfigurator
         /// </summary>
         public byte LoginAttempsLeft { set { loginAttemptsLeftToolStripStatusLabel.Text = value.ToString(CultureInfo.InvariantCulture); } }
 
-        private void loginTextBox_KeyDown(object sender, KeyEventArgs e)
+        private void keywordTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter in the keyword box goes through the same validation as the OK button, because
             // the form sets no AcceptButton.
@@ -121,7 +121,7 @@ namespace FM11YXConfigurator
             // 
             resources.ApplyResources(keywordTextBox, "keywordTextBox");
             keywordTextBox.Name = "keywordTextBox";
-            keywordTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(loginTextBox_KeyDown);
+            keywordTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(keywordTextBox_KeyDown);
             // 
             // keywordCaptionLabel
             // 

@@ -563,7 +563,7 @@ namespace FM11YXConfigurator
                 }
                 catch (Exception ex)
                 {
-                    Ui(() => Program.LogAndShowExeption(ex, false));
+                    Ui(() => Program.LogAndShowException(ex, false));
                 }
                 finally
                 {

@@ -9,7 +9,7 @@ namespace FM11YXConfigurator
 {
 	/// <summary>
 	/// Process entry point and last-resort error reporting; failures on the UI thread and on other
-	/// threads both end in LogAndShowExeption.
+	/// threads both end in LogAndShowException.
 	/// </summary>
 	static class Program
 	{
@@ -47,7 +47,7 @@ namespace FM11YXConfigurator
 		{
 			// UI-thread exceptions are never terminating here; the user decides whether to abort,
 			// retry or ignore.
-			LogAndShowExeption(e.Exception, false);
+			LogAndShowException(e.Exception, false);
 		}
 
 		static void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
@@ -58,7 +58,7 @@ namespace FM11YXConfigurator
 
 			if (ex != null)
 			{
-				LogAndShowExeption(ex, e.IsTerminating);
+				LogAndShowException(ex, e.IsTerminating);
 			}
 		}
 
@@ -66,9 +66,9 @@ namespace FM11YXConfigurator
 		/// Shows the whole inner-exception chain, one message per line, and for a non-terminating
 		/// error acts on the user's choice.
 		/// </summary>
-		public static void LogAndShowExeption(Exception exception, bool isTerminating)
+		public static void LogAndShowException(Exception exception, bool isTerminating)
 		{
-			var dRes = DialogResult.Abort;
+			var dialogResult = DialogResult.Abort;
 			var msg = string.Format(CultureInfo.InvariantCulture, "{0}:\n\n\t{1}", Resources.ErrorMessage, exception.Message);
 			var instructions = Resources.ErrorUserInstructions;
 			var terminate = Resources.ErrorFatalExit;
@@ -100,7 +100,7 @@ namespace FM11YXConfigurator
 
 			if (!isTerminating)
 			{
-				dRes = MessageBox.Show(parent,
+				dialogResult = MessageBox.Show(parent,
 					  string.Format(CultureInfo.InvariantCulture, "{0}\n\n{1}", msg, instructions),
 					  Resources.Error,
 					  MessageBoxButtons.AbortRetryIgnore,
@@ -120,7 +120,7 @@ namespace FM11YXConfigurator
 			}
 
 			// Retry and Ignore both leave the application running; only Abort exits.
-			if (dRes == DialogResult.Abort)
+			if (dialogResult == DialogResult.Abort)
 			{
 				if (_log.IsFatalEnabled)
 				{
@@ -129,7 +129,7 @@ namespace FM11YXConfigurator
 
 				try { Application.Exit(); } catch { }
 			}
-			else if (dRes == DialogResult.Ignore)
+			else if (dialogResult == DialogResult.Ignore)
 			{
 				if (_log.IsInfoEnabled)
 				{

@@ -39,7 +39,7 @@ namespace FM11YXConfigurator
         void ReadRecordsForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Tells the port to stop before the handlers are removed, then keeps what was read.
-            _port.AbortRerodsReading = true;
+            _port.AbortRecordsReading = true;
             _port.RecordsDataReceived -= _port_RecordsDataReceived;
             _port.RecordsInfoReceived -= _port_RecordsInfoReceived;
             _port.Timeout -= _port_RecordsInfoNotReceived;
@@ -64,7 +64,7 @@ namespace FM11YXConfigurator
         {
             // The form stays hidden until the device reports how many blocks it has.
             Visible = false;
-            _port.AbortRerodsReading = false;
+            _port.AbortRecordsReading = false;
             if (SelectSaveFile())
             {
                 // Subscribed only now: a line lost while the file was chosen is not this reading's.
@@ -188,8 +188,7 @@ namespace FM11YXConfigurator
             var writer = EncodingHelper.CreateSuitableBinaryWriter(stream);
             // The count is in bytes, not characters, so non-ASCII IMEI text is sized correctly.
             writer.Write((short)Encoding.GetByteCount(imei));
-            var bImei = Encoding.GetBytes(imei);
-            writer.Write(bImei);
+            writer.Write(Encoding.GetBytes(imei));
         }
 
         private void _port_RecordsDataReceived(object sender, FmEventArgs.RecordsDataReceivedEventArgs e)
@@ -215,7 +214,7 @@ namespace FM11YXConfigurator
                                        _overallSuccess &= e.Success;
                                        // Reading ends at the last block or when the user or
                                        // closing form set the abort flag.
-                                       if (_port.AbortRerodsReading || e.DataBlockNumber == _dataBlocks)
+                                       if (_port.AbortRecordsReading || e.DataBlockNumber == _dataBlocks)
                                        {
                                            AfterSerialPortAction();
                                            if(!_overallSuccess)
@@ -250,7 +249,7 @@ namespace FM11YXConfigurator
 
         private void stopButton_Click(object sender, EventArgs e)
         {
-            _port.AbortRerodsReading = true;
+            _port.AbortRecordsReading = true;
         }
     }
 }

@@ -78,7 +78,7 @@ namespace FM11YXConfigurator.Protocol
         /// <summary>
         /// Set to end a records reading after the block being received.
         /// </summary>
-        public bool AbortRerodsReading { get; set; }
+        public bool AbortRecordsReading { get; set; }
 
         public string PortName
         {
@@ -315,7 +315,7 @@ namespace FM11YXConfigurator.Protocol
         /// Reads the device's records on a thread of its own: first how many blocks it holds
         /// (RecordsInfoReceived), then each block (RecordsDataReceived), acknowledged as it passed
         /// its CRC check or not, until the last one, one that does not come, or until
-        /// AbortRerodsReading is set; records info that does not come raises Timeout.
+        /// AbortRecordsReading is set; records info that does not come raises Timeout.
         /// </summary>
         public void ReadRecords()
         {
@@ -448,7 +448,7 @@ namespace FM11YXConfigurator.Protocol
                 if (block == null)
                 {
                     // A block that does not come is reported as a failed one, and the reading stops there.
-                    AbortRerodsReading = true;
+                    AbortRecordsReading = true;
                     OnRecordsData(number, new byte[0], false);
                     return;
                 }
@@ -457,7 +457,7 @@ namespace FM11YXConfigurator.Protocol
                 var crc = data.Aggregate((ushort)0, (c, b) => CRC16.UpdateCRC(c, b));
                 var passed = crc.ToString("X4") == block.Groups["crc"].Value && block.Groups["number"].Value == number.ToString(Globalization.FormatProvider);
                 OnRecordsData(number, data, passed);
-                if (AbortRerodsReading)
+                if (AbortRecordsReading)
                 {
                     Send(new RecordsUploadAbortRequest());
                     return;

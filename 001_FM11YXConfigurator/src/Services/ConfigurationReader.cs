@@ -142,9 +142,7 @@ namespace FM11YXConfigurator.Services
             // A colon at position 0 gives an empty key, treated as no prefix.
             if (delim <= 0) return null;
 
-            var start = input.Substring(0, delim);
-
-            return start;
+            return input.Substring(0, delim);
         }
 
 
