@@ -128,9 +128,9 @@ namespace FM11YXConfigurator.Configuration
                             // Spaces are removed and the text is cut to 16 characters, matching
                             // the column's MaxInputLength; shorter text is kept and marked too
                             // short.
-                            if (idToAdd.Length > 16)
+                            if (idToAdd.Length > DefaultIbuttonidLength)
                             {
-                                idToAdd = idToAdd.Substring(0, 16);
+                                idToAdd = idToAdd.Substring(0, DefaultIbuttonidLength);
                             }
                             iButtonListNumberedDataGridView.Rows[index].Cells[0].Value = idToAdd;
 

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Forms;
-using Jalterex.Logging;
 #endregion
 
 namespace FM11YXConfigurator.Configuration
@@ -16,10 +15,10 @@ namespace FM11YXConfigurator.Configuration
         /// The byte values of these four items are the scenario indices passed to
         /// CheckScenarioItems. The SMS event position is derived from them as value + 29.
         /// </summary>
-        private static readonly KeyValuePair<string, byte> ItemGreenDriving = new KeyValuePair<string, byte>(Properties.Resources.Green_Driving, Convert.ToByte(0));
-        private static readonly KeyValuePair<string, byte> ItemOverSpeeding = new KeyValuePair<string, byte>(Properties.Resources.OverSpeeding, Convert.ToByte(1));
-        private static readonly KeyValuePair<string, byte> ItemAuthorizedDriving = new KeyValuePair<string, byte>(Properties.Resources.AuthorizedDriving, Convert.ToByte(2));
-        private static readonly KeyValuePair<string, byte> ItemImmobilizer = new KeyValuePair<string, byte>(Properties.Resources.Immobilizer, Convert.ToByte(3));
+        private static readonly KeyValuePair<string, byte> ItemGreenDriving = new KeyValuePair<string, byte>(Properties.Resources.Green_Driving, 0);
+        private static readonly KeyValuePair<string, byte> ItemOverSpeeding = new KeyValuePair<string, byte>(Properties.Resources.OverSpeeding, 1);
+        private static readonly KeyValuePair<string, byte> ItemAuthorizedDriving = new KeyValuePair<string, byte>(Properties.Resources.AuthorizedDriving, 2);
+        private static readonly KeyValuePair<string, byte> ItemImmobilizer = new KeyValuePair<string, byte>(Properties.Resources.Immobilizer, 3);
         
         /// <summary>
         /// Each status list maps index 0 to Disable (0) and index 1 to Enable (1).

@@ -143,7 +143,7 @@ namespace FM11YXConfigurator.Configuration
 			ioElementsButton.Enabled = enabled;
 		}
 
-		void trinDetectionStatusComboBox_SelectedIndexChanged(object sender, EventArgs e)
+		void tripDetectionStatusComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			CheckEnable();
 
@@ -282,7 +282,7 @@ namespace FM11YXConfigurator.Configuration
 			tripDetectionStatusComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
 			tripDetectionStatusComboBox.FormattingEnabled = true;
 			tripDetectionStatusComboBox.Name = "tripDetectionStatusComboBox";
-			tripDetectionStatusComboBox.SelectedIndexChanged += trinDetectionStatusComboBox_SelectedIndexChanged;
+			tripDetectionStatusComboBox.SelectedIndexChanged += tripDetectionStatusComboBox_SelectedIndexChanged;
 			//
 			// startSpeedNumericUpDown
 			//
