@@ -6,9 +6,9 @@ namespace FM11YXConfigurator.Protocol.FmEventArgs
   public class SecurityStatusEventArgs : System.EventArgs
   {
     private readonly SecurityState _securityStatus;
-    public SecurityStatusEventArgs(SecurityState securityStatsus)
+    public SecurityStatusEventArgs(SecurityState securityStatus)
     {
-      _securityStatus = securityStatsus;
+      _securityStatus = securityStatus;
     }
     public SecurityState SecurityStatus
     {

@@ -8,9 +8,9 @@ namespace FM11YXConfigurator.Protocol.FmEventArgs
     public class TimeoutEventArgs : System.EventArgs
     {
         private readonly TimeoutReason _timeoutReason;
-        public TimeoutEventArgs(TimeoutReason tr)
+        public TimeoutEventArgs(TimeoutReason timeoutReason)
         {
-            _timeoutReason = tr;
+            _timeoutReason = timeoutReason;
         }
         public TimeoutReason TimeoutReason
         {

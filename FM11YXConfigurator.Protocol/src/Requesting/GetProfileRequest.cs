@@ -24,10 +24,8 @@ namespace FM11YXConfigurator.Protocol.Requesting
             {
                 // The invariant format provider keeps the profile number free of culture-specific
                 // digits or separators.
-                string r = string.Format(Globalization.FormatProvider, "P:get_profile{0}{1}", _profileNum,
-                                         Constants.RequestPacketEndToken);
-
-                return r;
+                return string.Format(Globalization.FormatProvider, "P:get_profile{0}{1}", _profileNum,
+                                     Constants.RequestPacketEndToken);
             }
         }
 

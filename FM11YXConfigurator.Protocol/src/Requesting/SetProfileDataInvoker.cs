@@ -24,10 +24,10 @@ namespace FM11YXConfigurator.Protocol.Requesting
             _packets = new IRequestPacket[] { };
             try
             {
-                Assembly ass = Assembly.GetExecutingAssembly();
+                Assembly assembly = Assembly.GetExecutingAssembly();
                 // Order of GetTypes is not guaranteed, so the send order of sections follows
                 // reflection and not this file.
-                foreach (Type t in ass.GetTypes())
+                foreach (Type t in assembly.GetTypes())
                 {
                     if (t.FullName.StartsWith(@"FM11YXConfigurator.Protocol.Requesting.ProfileSet"))
                     {
@@ -41,8 +41,8 @@ namespace FM11YXConfigurator.Protocol.Requesting
 
                         // The SMS event section is built 40 times in all: index 0 from the reset
                         // counter, then 1 to 39.
-                        if ((packet.GetType()).ToString() == @"FM11YXConfigurator.Protocol.Requesting.ProfileSetSmsEvent")
-                            for (int index = 1; index < 40; index++)
+                        if (packet.GetType().ToString() == @"FM11YXConfigurator.Protocol.Requesting.ProfileSetSmsEvent")
+                            for (int index = 1; index < ProfileConstants.SmsEventCount; index++)
                             {
                                 // Each copy reads the current index while it is being constructed,
                                 // so the counter must be set before Invoke.
