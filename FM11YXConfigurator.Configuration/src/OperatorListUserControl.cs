@@ -191,17 +191,17 @@ namespace FM11YXConfigurator.Configuration
         {
             // Leading zeros are dropped first, so "007" is stored as "7" and "000" counts as
             // empty.
-            var t = Convert.ToString(eProposedValue).TrimStart('0');
-            _operatorCodeMatch = OperatorCodeRegex.Match(t);
-            if ((!_operatorCodeMatch.Success && t.Length > 0) ||
-                (_operatorCodeMatch.Success && _operatorCodeMatch.Groups["operatorCode"].Length != t.Length))
+            var operatorCode = Convert.ToString(eProposedValue).TrimStart('0');
+            _operatorCodeMatch = OperatorCodeRegex.Match(operatorCode);
+            if ((!_operatorCodeMatch.Success && operatorCode.Length > 0) ||
+                (_operatorCodeMatch.Success && _operatorCodeMatch.Groups["operatorCode"].Length != operatorCode.Length))
             {
                 row.RowError = Resources.ErrorOnlyNumbersAllowedForOperatorCode;
                 row.SetColumnError("Code", string.Format(Resources.ErrorOperatorCodeFormat, eProposedValue));
             }
             else
             {
-                if (t.Length == 0)
+                if (operatorCode.Length == 0)
                 {
                     // An empty or all-zero code becomes the number 0 and clears earlier errors.
                     eProposedValue = 0;
@@ -218,7 +218,7 @@ namespace FM11YXConfigurator.Configuration
                     {
                         row.ClearErrors();
                     }
-                    eProposedValue = t;
+                    eProposedValue = operatorCode;
                 }
             }
         }

@@ -99,9 +99,9 @@ namespace FM11YXConfigurator.Configuration.Simple
 			domainTextBox.DataBindings[0].DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
 			// The port is bound through Text rather than Value, so the clamping in
 			// OnNumericUpDownTextChanged applies before the value reaches the profile.
-			Binding serverPortBindingManager = targetServerPortNumericUpDown.DataBindings.Add(
+			Binding serverPortBinding = targetServerPortNumericUpDown.DataBindings.Add(
 				"Text", _bindingSource, "TargetServerPort", false, DataSourceUpdateMode.OnPropertyChanged);
-            ConfigurationPanelUserControl.SetBindingHandlers(serverPortBindingManager);
+            ConfigurationPanelUserControl.SetBindingHandlers(serverPortBinding);
 		}
 
 		/// <summary>
